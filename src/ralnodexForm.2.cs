@@ -509,7 +509,7 @@ namespace LanvoTo
             string OutputString = "";
 
             //create the "Effective Finish Table...
-            if(graphMode == SimMode.Reg)
+            if(graphMode == SimMode.Standard)
             {
             OutputString += "---------------------------------------------------------------------------------------";
             OutputString += Environment.NewLine;
@@ -612,7 +612,7 @@ namespace LanvoTo
             }
             else
             {
-                if (graphMode == SimMode.Reg)
+                if (graphMode == SimMode.Standard)
                 {
                     OutputString += "Expected ROI (with rakeback/bonus/award): " + Math.Round(ROI * 100, 2) + "%  (" + Math.Round(EV) + " Buyins)";
                 }
@@ -639,7 +639,7 @@ namespace LanvoTo
                     OutputString += "---------------------------------------------------------------------------------------";
                 }
                 
-                if (graphMode == SimMode.Reg)
+                if (graphMode == SimMode.Standard)
                 {
                     OutputString += Environment.NewLine;
                     OutputString += "99.9% \thad ROI below   " + Math.Round(((roi99point9 * 100) / numGames), 2).ToString("n2") + "%" + "\t(" + Math.Round(roi99point9) + " Buyins)";
@@ -720,9 +720,8 @@ namespace LanvoTo
             OutputString += Environment.NewLine;
             OutputString += "---------------------------------------------------------------------------------------";
             string suffix = "";
-            // The unit suffix follows the mode. If the mode is neither Reg nor Chip, the suffix
-            // stays empty.
-            if (graphMode == SimMode.Reg)
+            // The unit suffix follows the mode.
+            if (graphMode == SimMode.Standard)
             {
                 suffix = " buyins";
             }

@@ -183,7 +183,7 @@ namespace LanvoTo
                     g.DrawLine(p, new Point(panelWidth - rightPadding - border, (int)(baselineY - roi99 * yScale)), new Point(panelWidth - rightPadding + border, (int)(baselineY - roi99 * yScale)));
                     if ( dollarRadioButton.Checked )
                         g.DrawString( "$" + Math.Round(roi99 * dollarsbuyin) + " [99%]", Font, Brushes.Black, (float)(panelWidth - rightPadding + 5), (float)(int) ( baselineY - 6 - roi99 * yScale ) );
-                    else if ( graphMode == graphModes.ROI )
+                    else if ( graphMode == SimMode.Standard )
                         g.DrawString( Math.Round(roi99) + " [99%]", Font, Brushes.Black, (float)(panelWidth - rightPadding + 5), (float)(int) ( baselineY - 6 - roi99 * yScale ) );
                     else
                         g.DrawString( Math.Round(roi99 / numGames, 1) + " [99%]", Font, Brushes.Black, (float)(panelWidth - rightPadding + 5), (float)(int) ( baselineY - 6 - roi99 * yScale ) );
@@ -192,7 +192,7 @@ namespace LanvoTo
                     g.DrawLine(p, new Point(panelWidth - rightPadding - border, (int)(baselineY - roi97point5 * yScale)), new Point(panelWidth - rightPadding + border, (int)(baselineY - roi97point5 * yScale)));
                     if ( dollarRadioButton.Checked )
                         g.DrawString( "$" + Math.Round(roi97point5 * dollarsbuyin) + " [97.5%]", Font, Brushes.Black, (float)(panelWidth - rightPadding + 5), (float)(int) ( baselineY - 6 - roi97point5 * yScale ) );
-                    else if ( graphMode == graphModes.ROI )
+                    else if ( graphMode == SimMode.Standard )
                         g.DrawString( Math.Round(roi97point5) + " [97.5%]", Font, Brushes.Black, (float)(panelWidth - rightPadding + 5), (float)(int) ( baselineY - 6 - roi97point5 * yScale ) );
                     else
                         g.DrawString( Math.Round(roi97point5 / numGames, 1) + " [97.5%]", Font, Brushes.Black, (float)(panelWidth - rightPadding + 5), (float)(int) ( baselineY - 6 - roi97point5 * yScale ) );
@@ -201,7 +201,7 @@ namespace LanvoTo
                     g.DrawLine(p, new Point(panelWidth - rightPadding - border, (int)(baselineY - roi95 * yScale)), new Point(panelWidth - rightPadding + border, (int)(baselineY - roi95 * yScale)));
                     if ( dollarRadioButton.Checked )
                         g.DrawString( "$" + Math.Round(roi95 * dollarsbuyin) + " [95%]", Font, Brushes.Black, (float)(panelWidth - rightPadding + 5), (float)(int) ( baselineY - 6 - roi95 * yScale ) );
-                    else if ( graphMode == graphModes.ROI )
+                    else if ( graphMode == SimMode.Standard )
                         g.DrawString( Math.Round(roi95) + " [95%]", Font, Brushes.Black, (float)(panelWidth - rightPadding + 5), (float)(int) ( baselineY - 6 - roi95 * yScale ) );
                     else
                         g.DrawString( Math.Round(roi95 / numGames, 1) + " [95%]", Font, Brushes.Black, (float)(panelWidth - rightPadding + 5), (float)(int) ( baselineY - 6 - roi95 * yScale ) );
@@ -210,7 +210,7 @@ namespace LanvoTo
                     g.DrawLine(p, new Point(panelWidth - rightPadding - border, (int)(baselineY - roi90 * yScale)), new Point(panelWidth - rightPadding + border, (int)(baselineY - roi90 * yScale)));
                     if ( dollarRadioButton.Checked )
                         g.DrawString( "$" + Math.Round(roi90 * dollarsbuyin) + " [90%]", Font, Brushes.Black, (float)(panelWidth - rightPadding + 5), (float)(int) ( baselineY - 6 - roi90 * yScale ) );
-                    else if ( graphMode == graphModes.ROI )
+                    else if ( graphMode == SimMode.Standard )
                         g.DrawString( Math.Round(roi90) + " [90%]", Font, Brushes.Black, (float)(panelWidth - rightPadding + 5), (float)(int) ( baselineY - 6 - roi90 * yScale ) );
                     else
                         g.DrawString( Math.Round(roi90 / numGames, 1) + " [90%]", Font, Brushes.Black, (float)(panelWidth - rightPadding + 5), (float)(int) ( baselineY - 6 - roi90 * yScale ) );
@@ -219,7 +219,7 @@ namespace LanvoTo
                     g.DrawLine(p, new Point(panelWidth - rightPadding - border, (int)(baselineY - roi80 * yScale)), new Point(panelWidth - rightPadding + border, (int)(baselineY - roi80 * yScale)));
                     if ( dollarRadioButton.Checked )
                         g.DrawString( "$" + Math.Round(roi80 * dollarsbuyin) + " [80%]", Font, Brushes.Black, (float)(panelWidth - rightPadding + 5), (float)(int) ( baselineY - 6 - roi80 * yScale ) );
-                    else if ( graphMode == graphModes.ROI )
+                    else if ( graphMode == SimMode.Standard )
                         g.DrawString( Math.Round(roi80) + " [80%]", Font, Brushes.Black, (float)(panelWidth - rightPadding + 5), (float)(int) ( baselineY - 6 - roi80 * yScale ) );
                     else
                         g.DrawString( Math.Round(roi80 / numGames, 1) + " [80%]", Font, Brushes.Black, (float)(panelWidth - rightPadding + 5), (float)(int) ( baselineY - 6 - roi80 * yScale ) );
@@ -228,7 +228,7 @@ namespace LanvoTo
                     g.DrawLine(p, new Point(panelWidth - rightPadding - border, (int)(baselineY - roi70 * yScale)), new Point(panelWidth - rightPadding + border, (int)(baselineY - roi70 * yScale)));
                     if ( dollarRadioButton.Checked )
                         g.DrawString( "$" + Math.Round(roi70 * dollarsbuyin) + " [70%]", Font, Brushes.Black, (float)(panelWidth - rightPadding + 5), (float)(int) ( baselineY - 6 - roi70 * yScale ) );
-                    else if ( graphMode == graphModes.ROI )
+                    else if ( graphMode == SimMode.Standard )
                         g.DrawString( Math.Round(roi70) + " [70%]", Font, Brushes.Black, (float)(panelWidth - rightPadding + 5), (float)(int) ( baselineY - 6 - roi70 * yScale ) );
                     else
                         g.DrawString( Math.Round(roi70 / numGames, 1) + " [70%]", Font, Brushes.Black, (float)(panelWidth - rightPadding + 5), (float)(int) ( baselineY - 6 - roi70 * yScale ) );
@@ -237,7 +237,7 @@ namespace LanvoTo
                     g.DrawLine(p, new Point(panelWidth - rightPadding - border, (int)(baselineY - roi60 * yScale)), new Point(panelWidth - rightPadding + border, (int)(baselineY - roi60 * yScale)));
                     if ( dollarRadioButton.Checked )
                         g.DrawString( "$" + Math.Round(roi60 * dollarsbuyin) + " [60%]", Font, Brushes.Black, (float)(panelWidth - rightPadding + 5), (float)(int) ( baselineY - 6 - roi60 * yScale ) );
-                    else if ( graphMode == graphModes.ROI )
+                    else if ( graphMode == SimMode.Standard )
                         g.DrawString( Math.Round(roi60) + " [60%]", Font, Brushes.Black, (float)(panelWidth - rightPadding + 5), (float)(int) ( baselineY - 6 - roi60 * yScale ) );
                     else
                         g.DrawString( Math.Round(roi60 / numGames, 1) + " [60%]", Font, Brushes.Black, (float)(panelWidth - rightPadding + 5), (float)(int) ( baselineY - 6 - roi60 * yScale ) );
@@ -246,7 +246,7 @@ namespace LanvoTo
                     g.DrawLine(p, new Point(panelWidth - rightPadding - border, (int)(baselineY - roi50 * yScale)), new Point(panelWidth - rightPadding + border, (int)(baselineY - roi50 * yScale)));
                     if ( dollarRadioButton.Checked )
                         g.DrawString( "$" + Math.Round(roi50 * dollarsbuyin) + " [50%]", Font, Brushes.Black, (float)(panelWidth - rightPadding + 5), (float)(int) ( baselineY - 6 - roi50 * yScale ) );
-                    else if ( graphMode == graphModes.ROI )
+                    else if ( graphMode == SimMode.Standard )
                         g.DrawString( Math.Round(roi50) + " [50%]", Font, Brushes.Black, (float)(panelWidth - rightPadding + 5), (float)(int) ( baselineY - 6 - roi50 * yScale ) );
                     else
                         g.DrawString( Math.Round(roi50 / numGames, 1) + " [50%]", Font, Brushes.Black, (float)(panelWidth - rightPadding + 5), (float)(int) ( baselineY - 6 - roi50 * yScale ) );
@@ -255,7 +255,7 @@ namespace LanvoTo
                     g.DrawLine(p, new Point(panelWidth - rightPadding - border, (int)(baselineY - roi40 * yScale)), new Point(panelWidth - rightPadding + border, (int)(baselineY - roi40 * yScale)));
                     if ( dollarRadioButton.Checked )
                         g.DrawString( "$" + Math.Round(roi40 * dollarsbuyin) + " [40%]", Font, Brushes.Black, (float)(panelWidth - rightPadding + 5), (float)(int) ( baselineY - 6 - roi40 * yScale ) );
-                    else if ( graphMode == graphModes.ROI )
+                    else if ( graphMode == SimMode.Standard )
                         g.DrawString( Math.Round(roi40) + " [40%]", Font, Brushes.Black, (float)(panelWidth - rightPadding + 5), (float)(int) ( baselineY - 6 - roi40 * yScale ) );
                     else
                         g.DrawString( Math.Round(roi40 / numGames, 1) + " [40%]", Font, Brushes.Black, (float)(panelWidth - rightPadding + 5), (float)(int) ( baselineY - 6 - roi40 * yScale ) );
@@ -264,7 +264,7 @@ namespace LanvoTo
                     g.DrawLine(p, new Point(panelWidth - rightPadding - border, (int)(baselineY - roi30 * yScale)), new Point(panelWidth - rightPadding + border, (int)(baselineY - roi30 * yScale)));
                     if ( dollarRadioButton.Checked )
                         g.DrawString( "$" + Math.Round(roi30 * dollarsbuyin) + " [30%]", Font, Brushes.Black, (float)(panelWidth - rightPadding + 5), (float)(int) ( baselineY - 6 - roi30 * yScale ) );
-                    else if ( graphMode == graphModes.ROI )
+                    else if ( graphMode == SimMode.Standard )
                         g.DrawString( Math.Round(roi30) + " [30%]", Font, Brushes.Black, (float)(panelWidth - rightPadding + 5), (float)(int) ( baselineY - 6 - roi30 * yScale ) );
                     else
                         g.DrawString( Math.Round(roi30 / numGames, 1) + " [30%]", Font, Brushes.Black, (float)(panelWidth - rightPadding + 5), (float)(int) ( baselineY - 6 - roi30 * yScale ) );
@@ -273,7 +273,7 @@ namespace LanvoTo
                     g.DrawLine(p, new Point(panelWidth - rightPadding - border, (int)(baselineY - roi20 * yScale)), new Point(panelWidth - rightPadding + border, (int)(baselineY - roi20 * yScale)));
                     if ( dollarRadioButton.Checked )
                         g.DrawString( "$" + Math.Round(roi20 * dollarsbuyin) + " [20%]", Font, Brushes.Black, (float)(panelWidth - rightPadding + 5), (float)(int) ( baselineY - 6 - roi20 * yScale ) );
-                    else if ( graphMode == graphModes.ROI )
+                    else if ( graphMode == SimMode.Standard )
                         g.DrawString( Math.Round(roi20) + " [20%]", Font, Brushes.Black, (float)(panelWidth - rightPadding + 5), (float)(int) ( baselineY - 6 - roi20 * yScale ) );
                     else
                         g.DrawString( Math.Round(roi20 / numGames, 1) + " [20%]", Font, Brushes.Black, (float)(panelWidth - rightPadding + 5), (float)(int) ( baselineY - 6 - roi20 * yScale ) );
@@ -282,7 +282,7 @@ namespace LanvoTo
                     g.DrawLine(p, new Point(panelWidth - rightPadding - border, (int)(baselineY - roi10 * yScale)), new Point(panelWidth - rightPadding + border, (int)(baselineY - roi10 * yScale)));
                     if ( dollarRadioButton.Checked )
                         g.DrawString( "$" + Math.Round(roi10 * dollarsbuyin) + " [10%]", Font, Brushes.Black, (float)(panelWidth - rightPadding + 5), (float)(int) ( baselineY - 6 - roi10 * yScale ) );
-                    else if ( graphMode == graphModes.ROI )
+                    else if ( graphMode == SimMode.Standard )
                         g.DrawString( Math.Round(roi10) + " [10%]", Font, Brushes.Black, (float)(panelWidth - rightPadding + 5), (float)(int) ( baselineY - 6 - roi10 * yScale ) );
                     else
                         g.DrawString( Math.Round(roi10 / numGames, 1) + " [10%]", Font, Brushes.Black, (float)(panelWidth - rightPadding + 5), (float)(int) ( baselineY - 6 - roi10 * yScale ) );
@@ -291,7 +291,7 @@ namespace LanvoTo
                     g.DrawLine(p, new Point(panelWidth - rightPadding - border, (int)(baselineY - roi5 * yScale)), new Point(panelWidth - rightPadding + border, (int)(baselineY - roi5 * yScale)));
                     if ( dollarRadioButton.Checked )
                         g.DrawString( "$" + Math.Round(roi5 * dollarsbuyin) + " [5%]", Font, Brushes.Black, (float)(panelWidth - rightPadding + 5), (float)(int) ( baselineY - 6 - roi5 * yScale ) );
-                    else if ( graphMode == graphModes.ROI )
+                    else if ( graphMode == SimMode.Standard )
                         g.DrawString( Math.Round(roi5) + " [5%]", Font, Brushes.Black, (float)(panelWidth - rightPadding + 5), (float)(int) ( baselineY - 6 - roi5 * yScale ) );
                     else
                         g.DrawString( Math.Round(roi5 / numGames, 1) + " [5%]", Font, Brushes.Black, (float)(panelWidth - rightPadding + 5), (float)(int) ( baselineY - 6 - roi5 * yScale ) );
@@ -300,7 +300,7 @@ namespace LanvoTo
                     g.DrawLine(p, new Point(panelWidth - rightPadding - border, (int)(baselineY - roi2point5 * yScale)), new Point(panelWidth - rightPadding + border, (int)(baselineY - roi2point5 * yScale)));
                     if ( dollarRadioButton.Checked )
                         g.DrawString( "$" + Math.Round(roi2point5 * dollarsbuyin) + " [2.5%]", Font, Brushes.Black, (float)(panelWidth - rightPadding + 5), (float)(int) ( baselineY - 6 - roi2point5 * yScale ) );
-                    else if ( graphMode == graphModes.ROI )
+                    else if ( graphMode == SimMode.Standard )
                         g.DrawString( Math.Round(roi2point5) + " [2.5%]", Font, Brushes.Black, (float)(panelWidth - rightPadding + 5), (float)(int) ( baselineY - 6 - roi2point5 * yScale ) );
                     else
                         g.DrawString( Math.Round(roi2point5 / numGames, 1) + " [2.5%]", Font, Brushes.Black, (float)(panelWidth - rightPadding + 5), (float)(int) ( baselineY - 6 - roi2point5 * yScale ) );
@@ -309,7 +309,7 @@ namespace LanvoTo
                     g.DrawLine(p, new Point(panelWidth - rightPadding - border, (int)(baselineY - roi1 * yScale)), new Point(panelWidth - rightPadding + border, (int)(baselineY - roi1 * yScale)));
                     if ( dollarRadioButton.Checked )
                         g.DrawString( "$" + Math.Round(roi1 * dollarsbuyin) + " [1%]", Font, Brushes.Black, (float)(panelWidth - rightPadding + 5), (float)(int) ( baselineY - 6 - roi1 * yScale ) );
-                    else if ( graphMode == graphModes.ROI )
+                    else if ( graphMode == SimMode.Standard )
                         g.DrawString( Math.Round(roi1) + " [1%]", Font, Brushes.Black, (float)(panelWidth - rightPadding + 5), (float)(int) ( baselineY - 6 - roi1 * yScale ) );
                     else
                         g.DrawString( Math.Round(roi1 / numGames, 1) + " [1%]", Font, Brushes.Black, (float)(panelWidth - rightPadding + 5), (float)(int) ( baselineY - 6 - roi1 * yScale ) );
@@ -326,7 +326,7 @@ namespace LanvoTo
                 if ( dollarRadioButton.Checked ) {
                     g.DrawString( "$" + Math.Round(overallMaxWon * dollarsbuyin), Font, Brushes.Black, (float)(panelWidth - rightPadding + 5), (float)(int) ( baselineY - overallMaxWon * yScale ) );
                     g.DrawString( "$" + Math.Round(overallMinWon * dollarsbuyin), Font, Brushes.Black, (float)(panelWidth - rightPadding + 5), (float)(int) ( baselineY - 6 - overallMinWon * yScale ) );
-                } else if ( graphMode == graphModes.ROI ) {
+                } else if ( graphMode == SimMode.Standard ) {
                     g.DrawString(Math.Round(overallMaxWon).ToString(), Font, Brushes.Black, (float)(panelWidth - rightPadding + 5), (float)(int) ( baselineY - overallMaxWon * yScale ) );
                     g.DrawString(Math.Round(overallMinWon).ToString(), Font, Brushes.Black, (float)(panelWidth - rightPadding + 5), (float)(int) ( baselineY - 6 - overallMinWon * yScale ) );
                 }
@@ -358,7 +358,7 @@ namespace LanvoTo
                     p.Width = 4f;
                     // In ROI mode the line ends at EV. Otherwise it ends at ChipsCPG * numGames,
                     // the total expected chips at the last game.
-                    if ( graphMode == graphModes.ROI )
+                    if ( graphMode == SimMode.Standard )
                         g.DrawLine(p, new Point(sidePadding, baselineY), new Point(panelWidth - rightPadding, (int)(baselineY - EV * yScale)));
                     else
                         g.DrawLine(p, new Point(sidePadding, baselineY), new Point(panelWidth - rightPadding, (int)(baselineY - ChipsCPG * numGames * yScale)));
@@ -366,12 +366,12 @@ namespace LanvoTo
                     p.Width = 2f;
                     if ( dollarRadioButton.Checked )
                         g.DrawString("$" + Math.Round(EV * dollarsbuyin) + " [EV +  rakeback/bonus/award]", Font, Brushes.Black, (float)(sidePadding + 45), (float)(theHeight - 15));
-                    else if ( graphMode == graphModes.ROI )
+                    else if ( graphMode == SimMode.Standard )
                         g.DrawString(Math.Round(EV) + " [EV + rakeback/bonus/award]", Font, Brushes.Black, (float)(sidePadding + 45), (float)(theHeight - 15));
                     else
                         g.DrawString(Math.Round(ChipsCPG) + " [EV chips per game]", Font, Brushes.Black, (float)(sidePadding + 45), (float)(theHeight - 15));
                     p.Color = Color.Red;
-                    if ( graphMode == graphModes.ROI )
+                    if ( graphMode == SimMode.Standard )
                         g.DrawLine(p, new Point(sidePadding, baselineY), new Point(panelWidth - rightPadding, (int)(baselineY - EV * yScale)));
                     else
                         g.DrawLine(p, new Point(sidePadding, baselineY), new Point(panelWidth - rightPadding, (int)(baselineY - ChipsCPG * numGames * yScale)));

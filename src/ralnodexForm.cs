@@ -1,4 +1,8 @@
 using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Text.RegularExpressions;
+using System.Threading;
 using System.Windows.Forms;
 using System.Runtime.InteropServices;
 using System.Media;
@@ -9,8 +13,80 @@ using System.Windows.Forms.DataVisualization.Charting;
 
 namespace LanvoTo
 {
+    /// <summary>
+    /// Standard runs draw each game's finish from the payout structure; chip runs draw each game's
+    /// chips from a normal law.
+    /// </summary>
+    public enum SimMode { Standard, Chip }
+
     public partial class ralnodexForm : Form
     {
+        const int SPLASHDELAY = 100;
+        const int MAXTHREADNUM = 16;
+
+        int numSims, numGames, places;
+        int numCPU = 2;
+        int lineDensity = 1;
+        SimMode graphMode = SimMode.Standard;
+        int graphHeight, graphWidth, graphOriginX, graphOriginY;
+        Bitmap bit = new Bitmap(SPLASHDELAY, SPLASHDELAY);
+        Bitmap[] bits = new Bitmap[MAXTHREADNUM];
+        int[] completed = new int[MAXTHREADNUM];
+        double[] minWon = new double[MAXTHREADNUM];
+        double[] maxWon = new double[MAXTHREADNUM];
+        Thread[] simThread = new Thread[MAXTHREADNUM];
+        Thread[] drawThread = new Thread[MAXTHREADNUM];
+        long[,] finishDistCounts = new long[MAXTHREADNUM, 30];
+        double[] finish = new double[30];
+        double[] effectivePrize = new double[30];
+        float[,] polyY;
+        double[] finalWinnings, lowestPoint, greatestDrop, longestBreakEven;
+        double[] bankrolls = new double[0];
+        int[,] busted;
+        double overallMaxWon, overallMinWon;
+        Regex buyinRegex = new Regex(@"\d+(\.\d+)?");
+        Dictionary<string, string> settings = new Dictionary<string, string>();
+        double rake, totalRakeback, rakebackPerGame, rakebackPerInterval, bonusPerGame, bonusPerInterval, totalBonus, EV;
+        int rakebackInterval = 1;
+        int bonusInterval = 1;
+        double ChipsCPG, ChipsStdDev;
+        double roi0point1, roi1, roi2point5, roi5, roi10, roi20, roi30, roi40, roi50, roi60, roi70, roi80, roi90, roi95, roi97point5, roi99, roi99point9;
+        double drop0, drop0point1, drop1, drop2point5, drop5, drop10, drop20, drop30, drop40, drop50, drop60, drop70, drop80, drop90, drop95, drop97point5, drop99, drop99point9;
+        double ds0, ds0point1, ds1, ds2point5, ds5, ds10, ds20, ds30, ds40, ds50, ds60, ds70, ds80, ds90, ds95, ds97point5, ds99, ds99point9;
+        double be0, be0point1, be1, be2point5, be5, be10, be20, be30, be40, be50, be60, be70, be80, be90, be95, be97point5, be99, be99point9;
+
+        public ralnodexForm()
+        {
+            InitializeComponent();
+            setTotalDist();
+            payoutsComboBox.SelectedIndex = 0;
+            comboBox1.SelectedIndex = 0;
+        }
+
+        /// <summary>
+        /// While finishDistCheckBox is checked, every tier takes the overall 1st, 2nd and 3rd place
+        /// rates; unchecked, the tiers keep what was typed into them.
+        /// </summary>
+        private void finishDistCheckBox_CheckedChanged(object sender, EventArgs e)
+        {
+            if (finishDistCheckBox.Checked)
+            {
+                foreach (TextBox t in new TextBox[] { finishDist1TextBox1, finishDist1TextBox2, finishDist1TextBox3, finishDist1TextBox4, finishDist1TextBox5, finishDist1TextBox6, finishDist1TextBox7, finishDist1TextBox8, finishDist1TextBox9, finishDist1TextBox10 })
+                    t.Text = dist1TextBox.Text;
+                foreach (TextBox t in new TextBox[] { finishDist2TextBox1, finishDist2TextBox2, finishDist2TextBox3, finishDist2TextBox4, finishDist2TextBox5, finishDist2TextBox6, finishDist2TextBox7, finishDist2TextBox8, finishDist2TextBox9, finishDist2TextBox10 })
+                    t.Text = dist2TextBox.Text;
+                foreach (TextBox t in new TextBox[] { finishDist3TextBox1, finishDist3TextBox2, finishDist3TextBox3, finishDist3TextBox4, finishDist3TextBox5, finishDist3TextBox6, finishDist3TextBox7, finishDist3TextBox8, finishDist3TextBox9, finishDist3TextBox10 })
+                    t.Text = dist3TextBox.Text;
+            }
+            calcROI();
+        }
+
+        // Brings the bottom of a scrolling panel into view.
+        private void ScrollToBottom(Panel panel)
+        {
+            panel.AutoScrollPosition = new Point(0, panel.DisplayRectangle.Height);
+        }
+
         public void simulate(int id)
         {
             bool rangeSim = ((textOnlyCheckBox.Checked == false) && polyY != null);
@@ -69,7 +145,7 @@ namespace LanvoTo
 
                 for (int j = 1; j <= numGames; j++)
                 {
-                    if (graphMode == SimMode.Dollar)
+                    if (graphMode == SimMode.Standard)
                     {
                         randNum = rand.NextDouble();
 
