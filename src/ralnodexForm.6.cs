@@ -1888,7 +1888,7 @@ namespace LanvoTo {
                 prizeDist3TextBox10.Text = expressoPrizeDist[9, 2].ToString();
             } else if (payoutsComboBox.Text == "iPoker Twister (€1,€2,€5)") {
                 // The three iPoker Twister presets read the same twisterFreq and twisterPrize
-                // tables. They differ only in base and distribution table, so editing twisterFreq
+                // tables. They differ only in distribution table, so editing twisterFreq
                 // or twisterPrize changes all three.
                 playersTextBox.Text = "3";
                 freqBaseTextBox.Text = "100000";
@@ -1944,10 +1944,8 @@ namespace LanvoTo {
                 prizeDist3TextBox10.Text = twister1PrizeDist[9, 2].ToString();
             } else if (payoutsComboBox.Text == "iPoker Twister (€5)") {
                 playersTextBox.Text = "3";
-                // The same twisterFreq values are paired here with a base of 20000, against 100000
-                // in the other two Twister presets. The frequencies are identical, so the base
-                // alone separates this preset's odds from theirs.
-                freqBaseTextBox.Text = "20000";
+                // twisterFreq adds up to 100000, so every Twister preset uses that base.
+                freqBaseTextBox.Text = "100000";
                 freqTextBox1.Text = twisterFreq[0].ToString();
                 freqTextBox2.Text = twisterFreq[1].ToString();
                 freqTextBox3.Text = twisterFreq[2].ToString();
