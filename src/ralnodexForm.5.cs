@@ -42,7 +42,8 @@ namespace LanvoTo
             return 1;
         }
 
-        private void payoutsComboBox_SelectedIndexChanged(object sender, EventArgs e) { setParams(); }
+        // setParams' writes turn the combo to "Custom", so the chosen preset's name is put back.
+        private void payoutsComboBox_SelectedIndexChanged(object sender, EventArgs e) { string preset = payoutsComboBox.Text; setParams(); payoutsComboBox.Text = preset; }
 
         private void dist1TextBox_TextChanged(object sender, EventArgs e) { setTotalDist(); calcROI(); }
         private void dist2TextBox_TextChanged(object sender, EventArgs e) { setTotalDist(); calcROI(); }
