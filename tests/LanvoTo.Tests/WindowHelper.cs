@@ -1,0 +1,135 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace LanvoTo.Tests
+{
+    /// <summary>
+    /// Builds the main window as Program does, on its own STA thread, and reaches its controls by
+    /// name. Answer closes a dialog that a handler opens.
+    /// </summary>
+    public class Window
+    {
+        public readonly Form Form;
+
+        private Window(Form form)
+        {
+            Form = form;
+        }
+
+        public static void Run(Action<Window> test)
+        {
+            Exception failure = null;
+            Thread thread = new Thread(() =>
+            {
+                Form form = new ralnodexForm();
+                try
+                {
+                    form.Show();
+                    Application.DoEvents();
+                    test(new Window(form));
+                }
+                catch (Exception ex)
+                {
+                    failure = ex;
+                }
+                finally
+                {
+                    form.Close();
+                    form.Dispose();
+                }
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            thread.Join();
+            if (failure != null)
+            {
+                throw new Exception(failure.Message, failure);
+            }
+        }
+
+        public T Get<T>(string name) where T : Control
+        {
+            return (T)Form.Controls.Find(name, true).Single();
+        }
+
+        public string Text(string name)
+        {
+            return Get<Control>(name).Text;
+        }
+
+        public void Type(string name, string text)
+        {
+            Get<Control>(name).Text = text;
+        }
+
+        public void Click(string name)
+        {
+            Get<Button>(name).PerformClick();
+        }
+
+        public object Field(string name)
+        {
+            return Form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Form);
+        }
+
+        public void Call(string method, params object[] args)
+        {
+            Form.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Form, args);
+        }
+
+        /// <summary>
+        /// Runs action while a timer waits for the next window other than the main one, hands it
+        /// to answer, and returns what the window showed (a message box's text, or its title).
+        /// </summary>
+        public string Answer(Action action, Action<Form> answer)
+        {
+            string shown = null;
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != Form && f.Visible);
+                if (dialog != null)
+                {
+                    timer.Stop();
+                    shown = MessageText(dialog) ?? dialog.Text;
+                    answer(dialog);
+                }
+            };
+            timer.Start();
+            action();
+            timer.Stop();
+            timer.Dispose();
+            return shown;
+        }
+
+        public static string MessageText(Form dialog)
+        {
+            FieldInfo text = dialog.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+            return text == null ? null : (string)text.GetValue(dialog);
+        }
+
+        public static void Press(Form dialog, string buttonText)
+        {
+            Button button = All(dialog).OfType<Button>().First(b => b.Text.Replace("&", "") == buttonText);
+            button.PerformClick();
+        }
+
+        public static System.Collections.Generic.IEnumerable<Control> All(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                yield return c;
+                foreach (Control d in All(c))
+                {
+                    yield return d;
+                }
+            }
+        }
+    }
+}
