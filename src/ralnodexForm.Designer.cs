@@ -149,6 +149,7 @@ namespace LanvoTo
             this.dist2TextBox = new System.Windows.Forms.TextBox();
             this.dist3TextBox = new System.Windows.Forms.TextBox();
             this.totalDistLabel = new System.Windows.Forms.Label();
+            this.buttonWinRate = new System.Windows.Forms.Button();
             this.label19 = new System.Windows.Forms.Label();
             this.rakebackTextBox = new System.Windows.Forms.TextBox();
             this.label20 = new System.Windows.Forms.Label();
@@ -299,6 +300,7 @@ namespace LanvoTo
             this.settingsTabPage.Controls.Add(this.label20);
             this.settingsTabPage.Controls.Add(this.rakebackTextBox);
             this.settingsTabPage.Controls.Add(this.label19);
+            this.settingsTabPage.Controls.Add(this.buttonWinRate);
             this.settingsTabPage.Controls.Add(this.totalDistLabel);
             this.settingsTabPage.Controls.Add(this.dist3TextBox);
             this.settingsTabPage.Controls.Add(this.dist2TextBox);
@@ -1531,13 +1533,23 @@ namespace LanvoTo
             this.totalDistLabel.TabIndex = 115;
             this.totalDistLabel.Text = "100";
             // 
+            // buttonWinRate
+            // 
+            this.buttonWinRate.Location = new System.Drawing.Point(760, 58);
+            this.buttonWinRate.Name = "buttonWinRate";
+            this.buttonWinRate.Size = new System.Drawing.Size(130, 23);
+            this.buttonWinRate.UseVisualStyleBackColor = true;
+            this.buttonWinRate.TabIndex = 116;
+            this.buttonWinRate.Text = "Win rate from chips...";
+            this.buttonWinRate.Click += new System.EventHandler(this.buttonWinRate_Click);
+            // 
             // label19
             // 
             this.label19.AutoSize = true;
             this.label19.Location = new System.Drawing.Point(560, 92);
             this.label19.Name = "label19";
             this.label19.Size = new System.Drawing.Size(70, 13);
-            this.label19.TabIndex = 116;
+            this.label19.TabIndex = 117;
             this.label19.Text = "Rakeback %";
             // 
             // rakebackTextBox
@@ -1545,7 +1557,7 @@ namespace LanvoTo
             this.rakebackTextBox.Location = new System.Drawing.Point(680, 88);
             this.rakebackTextBox.Name = "rakebackTextBox";
             this.rakebackTextBox.Size = new System.Drawing.Size(50, 20);
-            this.rakebackTextBox.TabIndex = 117;
+            this.rakebackTextBox.TabIndex = 118;
             this.rakebackTextBox.Text = "0";
             this.rakebackTextBox.TextChanged += new System.EventHandler(this.rakebackTextBox_TextChanged);
             // 
@@ -1555,7 +1567,7 @@ namespace LanvoTo
             this.label20.Location = new System.Drawing.Point(740, 92);
             this.label20.Name = "label20";
             this.label20.Size = new System.Drawing.Size(35, 13);
-            this.label20.TabIndex = 118;
+            this.label20.TabIndex = 119;
             this.label20.Text = "every";
             // 
             // rakebackIntervalTextBox
@@ -1563,7 +1575,7 @@ namespace LanvoTo
             this.rakebackIntervalTextBox.Location = new System.Drawing.Point(780, 88);
             this.rakebackIntervalTextBox.Name = "rakebackIntervalTextBox";
             this.rakebackIntervalTextBox.Size = new System.Drawing.Size(50, 20);
-            this.rakebackIntervalTextBox.TabIndex = 119;
+            this.rakebackIntervalTextBox.TabIndex = 120;
             this.rakebackIntervalTextBox.Text = "1";
             // 
             // label21
@@ -1572,7 +1584,7 @@ namespace LanvoTo
             this.label21.Location = new System.Drawing.Point(560, 118);
             this.label21.Name = "label21";
             this.label21.Size = new System.Drawing.Size(140, 13);
-            this.label21.TabIndex = 120;
+            this.label21.TabIndex = 121;
             this.label21.Text = "Bonus/award (buyins)";
             // 
             // bonusTextBox
@@ -1580,7 +1592,7 @@ namespace LanvoTo
             this.bonusTextBox.Location = new System.Drawing.Point(680, 114);
             this.bonusTextBox.Name = "bonusTextBox";
             this.bonusTextBox.Size = new System.Drawing.Size(50, 20);
-            this.bonusTextBox.TabIndex = 121;
+            this.bonusTextBox.TabIndex = 122;
             this.bonusTextBox.Text = "0";
             // 
             // label22
@@ -1589,7 +1601,7 @@ namespace LanvoTo
             this.label22.Location = new System.Drawing.Point(740, 118);
             this.label22.Name = "label22";
             this.label22.Size = new System.Drawing.Size(35, 13);
-            this.label22.TabIndex = 122;
+            this.label22.TabIndex = 123;
             this.label22.Text = "every";
             // 
             // bonusIntervalTextBox
@@ -1597,7 +1609,7 @@ namespace LanvoTo
             this.bonusIntervalTextBox.Location = new System.Drawing.Point(780, 114);
             this.bonusIntervalTextBox.Name = "bonusIntervalTextBox";
             this.bonusIntervalTextBox.Size = new System.Drawing.Size(50, 20);
-            this.bonusIntervalTextBox.TabIndex = 123;
+            this.bonusIntervalTextBox.TabIndex = 124;
             this.bonusIntervalTextBox.Text = "1";
             // 
             // label23
@@ -1606,7 +1618,7 @@ namespace LanvoTo
             this.label23.Location = new System.Drawing.Point(560, 144);
             this.label23.Name = "label23";
             this.label23.Size = new System.Drawing.Size(56, 13);
-            this.label23.TabIndex = 124;
+            this.label23.TabIndex = 125;
             this.label23.Text = "Bounty %";
             // 
             // textBoxBounty
@@ -1614,7 +1626,7 @@ namespace LanvoTo
             this.textBoxBounty.Location = new System.Drawing.Point(680, 140);
             this.textBoxBounty.Name = "textBoxBounty";
             this.textBoxBounty.Size = new System.Drawing.Size(50, 20);
-            this.textBoxBounty.TabIndex = 125;
+            this.textBoxBounty.TabIndex = 126;
             this.textBoxBounty.Text = "0";
             this.textBoxBounty.TextChanged += new System.EventHandler(this.textBoxBounty_TextChanged);
             // 
@@ -1624,7 +1636,7 @@ namespace LanvoTo
             this.label24.Location = new System.Drawing.Point(560, 170);
             this.label24.Name = "label24";
             this.label24.Size = new System.Drawing.Size(56, 13);
-            this.label24.TabIndex = 126;
+            this.label24.TabIndex = 127;
             this.label24.Text = "Buy-in $";
             // 
             // buyinTextBox
@@ -1632,7 +1644,7 @@ namespace LanvoTo
             this.buyinTextBox.Location = new System.Drawing.Point(680, 166);
             this.buyinTextBox.Name = "buyinTextBox";
             this.buyinTextBox.Size = new System.Drawing.Size(50, 20);
-            this.buyinTextBox.TabIndex = 127;
+            this.buyinTextBox.TabIndex = 128;
             this.buyinTextBox.Text = "10";
             // 
             // buyinRadioButton
@@ -1644,7 +1656,7 @@ namespace LanvoTo
             this.buyinRadioButton.Size = new System.Drawing.Size(70, 17);
             this.buyinRadioButton.TabStop = true;
             this.buyinRadioButton.UseVisualStyleBackColor = true;
-            this.buyinRadioButton.TabIndex = 128;
+            this.buyinRadioButton.TabIndex = 129;
             this.buyinRadioButton.Text = "Buy-ins";
             // 
             // dollarRadioButton
@@ -1654,7 +1666,7 @@ namespace LanvoTo
             this.dollarRadioButton.Name = "dollarRadioButton";
             this.dollarRadioButton.Size = new System.Drawing.Size(70, 17);
             this.dollarRadioButton.UseVisualStyleBackColor = true;
-            this.dollarRadioButton.TabIndex = 129;
+            this.dollarRadioButton.TabIndex = 130;
             this.dollarRadioButton.Text = "Dollars";
             // 
             // showVPPCheckBox
@@ -1664,7 +1676,7 @@ namespace LanvoTo
             this.showVPPCheckBox.Name = "showVPPCheckBox";
             this.showVPPCheckBox.Size = new System.Drawing.Size(76, 17);
             this.showVPPCheckBox.UseVisualStyleBackColor = true;
-            this.showVPPCheckBox.TabIndex = 130;
+            this.showVPPCheckBox.TabIndex = 131;
             this.showVPPCheckBox.Text = "Show VPP";
             // 
             // showFTPCheckBox
@@ -1674,7 +1686,7 @@ namespace LanvoTo
             this.showFTPCheckBox.Name = "showFTPCheckBox";
             this.showFTPCheckBox.Size = new System.Drawing.Size(76, 17);
             this.showFTPCheckBox.UseVisualStyleBackColor = true;
-            this.showFTPCheckBox.TabIndex = 131;
+            this.showFTPCheckBox.TabIndex = 132;
             this.showFTPCheckBox.Text = "Show FTP";
             // 
             // label25
@@ -1683,7 +1695,7 @@ namespace LanvoTo
             this.label25.Location = new System.Drawing.Point(560, 246);
             this.label25.Name = "label25";
             this.label25.Size = new System.Drawing.Size(77, 13);
-            this.label25.TabIndex = 132;
+            this.label25.TabIndex = 133;
             this.label25.Text = "Simulations";
             // 
             // numSimsTextBox
@@ -1691,7 +1703,7 @@ namespace LanvoTo
             this.numSimsTextBox.Location = new System.Drawing.Point(680, 242);
             this.numSimsTextBox.Name = "numSimsTextBox";
             this.numSimsTextBox.Size = new System.Drawing.Size(70, 20);
-            this.numSimsTextBox.TabIndex = 133;
+            this.numSimsTextBox.TabIndex = 134;
             this.numSimsTextBox.Text = "1000";
             // 
             // label26
@@ -1700,7 +1712,7 @@ namespace LanvoTo
             this.label26.Location = new System.Drawing.Point(560, 272);
             this.label26.Name = "label26";
             this.label26.Size = new System.Drawing.Size(35, 13);
-            this.label26.TabIndex = 134;
+            this.label26.TabIndex = 135;
             this.label26.Text = "Games";
             // 
             // numGamesTextBox
@@ -1708,7 +1720,7 @@ namespace LanvoTo
             this.numGamesTextBox.Location = new System.Drawing.Point(680, 268);
             this.numGamesTextBox.Name = "numGamesTextBox";
             this.numGamesTextBox.Size = new System.Drawing.Size(70, 20);
-            this.numGamesTextBox.TabIndex = 135;
+            this.numGamesTextBox.TabIndex = 136;
             this.numGamesTextBox.Text = "1000";
             // 
             // label27
@@ -1717,7 +1729,7 @@ namespace LanvoTo
             this.label27.Location = new System.Drawing.Point(560, 298);
             this.label27.Name = "label27";
             this.label27.Size = new System.Drawing.Size(126, 13);
-            this.label27.TabIndex = 136;
+            this.label27.TabIndex = 137;
             this.label27.Text = "Bankrolls (buyins)";
             // 
             // textBoxBankroll
@@ -1725,7 +1737,7 @@ namespace LanvoTo
             this.textBoxBankroll.Location = new System.Drawing.Point(680, 294);
             this.textBoxBankroll.Name = "textBoxBankroll";
             this.textBoxBankroll.Size = new System.Drawing.Size(120, 20);
-            this.textBoxBankroll.TabIndex = 137;
+            this.textBoxBankroll.TabIndex = 138;
             this.textBoxBankroll.Text = "50 100 200";
             this.textBoxBankroll.TextChanged += new System.EventHandler(this.textBoxBankroll_TextChanged);
             // 
@@ -1735,7 +1747,7 @@ namespace LanvoTo
             this.label28.Location = new System.Drawing.Point(560, 324);
             this.label28.Name = "label28";
             this.label28.Size = new System.Drawing.Size(49, 13);
-            this.label28.TabIndex = 138;
+            this.label28.TabIndex = 139;
             this.label28.Text = "Threads";
             // 
             // numericUpDownThreads
@@ -1743,7 +1755,7 @@ namespace LanvoTo
             this.numericUpDownThreads.Location = new System.Drawing.Point(680, 320);
             this.numericUpDownThreads.Name = "numericUpDownThreads";
             this.numericUpDownThreads.Size = new System.Drawing.Size(50, 20);
-            this.numericUpDownThreads.TabIndex = 139;
+            this.numericUpDownThreads.TabIndex = 140;
             this.numericUpDownThreads.Value = new decimal(new int[] {
             2,
             0,
@@ -1758,7 +1770,7 @@ namespace LanvoTo
             this.checkBoxBustCharts.Name = "checkBoxBustCharts";
             this.checkBoxBustCharts.Size = new System.Drawing.Size(97, 17);
             this.checkBoxBustCharts.UseVisualStyleBackColor = true;
-            this.checkBoxBustCharts.TabIndex = 140;
+            this.checkBoxBustCharts.TabIndex = 141;
             this.checkBoxBustCharts.Text = "Bust charts";
             // 
             // summaryStatsCheckBox
@@ -1768,7 +1780,7 @@ namespace LanvoTo
             this.summaryStatsCheckBox.Name = "summaryStatsCheckBox";
             this.summaryStatsCheckBox.Size = new System.Drawing.Size(146, 17);
             this.summaryStatsCheckBox.UseVisualStyleBackColor = true;
-            this.summaryStatsCheckBox.TabIndex = 141;
+            this.summaryStatsCheckBox.TabIndex = 142;
             this.summaryStatsCheckBox.Text = "Summary statistics";
             // 
             // textOnlyCheckBox
@@ -1778,7 +1790,7 @@ namespace LanvoTo
             this.textOnlyCheckBox.Name = "textOnlyCheckBox";
             this.textOnlyCheckBox.Size = new System.Drawing.Size(132, 17);
             this.textOnlyCheckBox.UseVisualStyleBackColor = true;
-            this.textOnlyCheckBox.TabIndex = 142;
+            this.textOnlyCheckBox.TabIndex = 143;
             this.textOnlyCheckBox.Text = "Text output only";
             // 
             // checkBoxChipMode
@@ -1788,7 +1800,7 @@ namespace LanvoTo
             this.checkBoxChipMode.Name = "checkBoxChipMode";
             this.checkBoxChipMode.Size = new System.Drawing.Size(104, 17);
             this.checkBoxChipMode.UseVisualStyleBackColor = true;
-            this.checkBoxChipMode.TabIndex = 143;
+            this.checkBoxChipMode.TabIndex = 144;
             this.checkBoxChipMode.Text = "Chip EV mode";
             this.checkBoxChipMode.CheckedChanged += new System.EventHandler(this.checkBoxChipMode_CheckedChanged);
             // 
@@ -1803,7 +1815,7 @@ namespace LanvoTo
             this.panelChips.Name = "panelChips";
             this.panelChips.Size = new System.Drawing.Size(330, 70);
             this.panelChips.Visible = false;
-            this.panelChips.TabIndex = 144;
+            this.panelChips.TabIndex = 145;
             // 
             // labelChipsCPG
             // 
@@ -1859,7 +1871,7 @@ namespace LanvoTo
             this.settingsRunButton.Name = "settingsRunButton";
             this.settingsRunButton.Size = new System.Drawing.Size(100, 23);
             this.settingsRunButton.UseVisualStyleBackColor = true;
-            this.settingsRunButton.TabIndex = 145;
+            this.settingsRunButton.TabIndex = 146;
             this.settingsRunButton.Text = "Run (text)";
             this.settingsRunButton.Click += new System.EventHandler(this.settingsRunButton_Click);
             // 
@@ -1869,7 +1881,7 @@ namespace LanvoTo
             this.runGraphButton.Name = "runGraphButton";
             this.runGraphButton.Size = new System.Drawing.Size(100, 23);
             this.runGraphButton.UseVisualStyleBackColor = true;
-            this.runGraphButton.TabIndex = 146;
+            this.runGraphButton.TabIndex = 147;
             this.runGraphButton.Text = "Run (graph)";
             this.runGraphButton.Click += new System.EventHandler(this.runGraphButton_Click);
             // 
@@ -1879,7 +1891,7 @@ namespace LanvoTo
             this.saveButton.Name = "saveButton";
             this.saveButton.Size = new System.Drawing.Size(100, 23);
             this.saveButton.UseVisualStyleBackColor = true;
-            this.saveButton.TabIndex = 147;
+            this.saveButton.TabIndex = 148;
             this.saveButton.Text = "Save settings";
             this.saveButton.Click += new System.EventHandler(this.saveButton_Click);
             // 
@@ -1888,7 +1900,7 @@ namespace LanvoTo
             this.panelLogo.Location = new System.Drawing.Point(560, 530);
             this.panelLogo.Name = "panelLogo";
             this.panelLogo.Size = new System.Drawing.Size(100, 40);
-            this.panelLogo.TabIndex = 148;
+            this.panelLogo.TabIndex = 149;
             this.panelLogo.Click += new System.EventHandler(this.logoClick);
             this.panelLogo.MouseEnter += new System.EventHandler(this.panelLogo_MouseEnter);
             this.panelLogo.MouseLeave += new System.EventHandler(this.panelLogo_MouseLeave);
@@ -1901,7 +1913,7 @@ namespace LanvoTo
             this.linkLabel1.Name = "linkLabel1";
             this.linkLabel1.Size = new System.Drawing.Size(80, 13);
             this.linkLabel1.TabStop = true;
-            this.linkLabel1.TabIndex = 149;
+            this.linkLabel1.TabIndex = 150;
             this.linkLabel1.Text = "Forum thread";
             this.linkLabel1.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabel1_LinkClicked);
             // 
@@ -2554,6 +2566,7 @@ namespace LanvoTo
         private System.Windows.Forms.TextBox dist2TextBox;
         private System.Windows.Forms.TextBox dist3TextBox;
         private System.Windows.Forms.Label totalDistLabel;
+        private System.Windows.Forms.Button buttonWinRate;
         private System.Windows.Forms.Label label19;
         private System.Windows.Forms.TextBox rakebackTextBox;
         private System.Windows.Forms.Label label20;

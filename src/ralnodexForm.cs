@@ -81,6 +81,24 @@ namespace LanvoTo
             calcROI();
         }
 
+        /// <summary>
+        /// Opens the "Win rate from chips" dialog on the chips per game from the chip box, and
+        /// writes the first-place rate it gives into dist1TextBox, in percent.
+        /// </summary>
+        private void buttonWinRate_Click(object sender, EventArgs e)
+        {
+            double chipsPerGame;
+            double.TryParse(textBoxChipsCPG.Text, out chipsPerGame);
+            WinRateFromChips dialog = new WinRateFromChips(chipsPerGame);
+            dialog.ShowDialog(this);
+            if (dialog.winRateOK && dialog.valid)
+            {
+                double chips = dialog.perGame ? dialog.chips : dialog.chips / dialog.games;
+                dist1TextBox.Text = (100 * (dialog.startStack + chips) / (dialog.players * dialog.startStack)).ToString();
+            }
+            dialog.Dispose();
+        }
+
         // Brings the bottom of a scrolling panel into view.
         private void ScrollToBottom(Panel panel)
         {

@@ -84,16 +84,17 @@ namespace LanvoTo.Tests
         }
 
         /// <summary>
-        /// Runs action while a timer waits for the next window other than the main one, hands it
+        /// Runs action while a timer waits for a window that was not open before, hands it
         /// to answer, and returns what the window showed (a message box's text, or its title).
         /// </summary>
         public string Answer(Action action, Action<Form> answer)
         {
             string shown = null;
+            Form[] before = Application.OpenForms.Cast<Form>().ToArray();
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
-                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != Form && f.Visible);
+                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => !before.Contains(f) && f.Visible);
                 if (dialog != null)
                 {
                     timer.Stop();
