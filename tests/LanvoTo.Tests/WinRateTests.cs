@@ -27,16 +27,16 @@ namespace LanvoTo.Tests
         {
             Window.Run(w =>
             {
-                string message = null;
+                System.Collections.Generic.List<string> messages = null;
                 bool stayedOpen = false;
                 w.Answer(() => w.Click("buttonWinRate"), dialog =>
                 {
                     dialog.Controls["textBoxPlayers"].Text = "three";
-                    message = w.Answer(() => Window.Press(dialog, "OK"), box => box.Close());
+                    messages = w.Answer(() => Window.Press(dialog, "OK"), box => box.Close());
                     stayedOpen = dialog.Visible;
                     dialog.Close();
                 });
-                Assert.Equal("Input not valid", message);
+                Assert.Equal(new[] { "Input not valid" }, messages);
                 Assert.True(stayedOpen);
                 Assert.Equal("35", w.Text("dist1TextBox"));
             });

@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -68,9 +70,20 @@ namespace LanvoTo.Tests
             Get<Control>(name).Text = text;
         }
 
+        /// <summary>
+        /// Brings the button's tab to the front, as a user would, and clicks it.
+        /// </summary>
         public void Click(string name)
         {
-            Get<Button>(name).PerformClick();
+            Button button = Get<Button>(name);
+            Control page = button;
+            while (!(page is TabPage))
+            {
+                page = page.Parent;
+            }
+            Get<TabControl>("tabControl1").SelectedTab = (TabPage)page;
+            Application.DoEvents();
+            button.PerformClick();
         }
 
         public object Field(string name)
@@ -84,22 +97,24 @@ namespace LanvoTo.Tests
         }
 
         /// <summary>
-        /// Runs action while a timer waits for a window that was not open before, hands it
-        /// to answer, and returns what the window showed (a message box's text, or its title).
+        /// Runs action while a timer hands each window that was not open before to answer, and
+        /// returns what each showed (a message box's text, or its title).
         /// </summary>
-        public string Answer(Action action, Action<Form> answer)
+        public List<string> Answer(Action action, Action<Form> answer)
         {
-            string shown = null;
-            Form[] before = Application.OpenForms.Cast<Form>().ToArray();
+            List<string> shown = new List<string>();
+            List<Form> seen = Application.OpenForms.Cast<Form>().ToList();
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
-                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => !before.Contains(f) && f.Visible);
+                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => !seen.Contains(f) && f.Visible);
                 if (dialog != null)
                 {
                     timer.Stop();
-                    shown = MessageText(dialog) ?? dialog.Text;
+                    seen.Add(dialog);
+                    shown.Add(MessageText(dialog) ?? dialog.Text);
                     answer(dialog);
+                    timer.Start();
                 }
             };
             timer.Start();
@@ -107,6 +122,16 @@ namespace LanvoTo.Tests
             timer.Stop();
             timer.Dispose();
             return shown;
+        }
+
+        /// <summary>
+        /// Clicks button and answers the save dialog it opens with path.
+        /// </summary>
+        public void SaveThrough(string dialogField, string button, string path)
+        {
+            File.Delete(path);
+            ((SaveFileDialog)Field(dialogField)).FileName = path;
+            Answer(() => Click(button), dialog => Press(dialog, "Save"));
         }
 
         public static string MessageText(Form dialog)
