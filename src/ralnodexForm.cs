@@ -102,6 +102,7 @@ namespace LanvoTo
         // Brings the bottom of a scrolling panel into view.
         private void ScrollToBottom(Panel panel)
         {
+            panel.PerformLayout();
             panel.AutoScrollPosition = new Point(0, panel.DisplayRectangle.Height);
         }
 
