@@ -47,8 +47,12 @@ namespace LanvoTo.Tests
                 }
             });
             thread.SetApartmentState(ApartmentState.STA);
+            thread.IsBackground = true;
             thread.Start();
-            thread.Join();
+            if (!thread.Join(TimeSpan.FromMinutes(2)))
+            {
+                throw new TimeoutException("The window did not finish within two minutes.");
+            }
             if (failure != null)
             {
                 throw new Exception(failure.Message, failure);
@@ -97,22 +101,33 @@ namespace LanvoTo.Tests
         }
 
         /// <summary>
-        /// Runs action while a timer hands each window that was not open before to answer, and
-        /// returns what each showed (a message box's text, or its title).
+        /// Runs action while a timer hands each window that was not open before to answer, once
+        /// it has been shown for a few ticks and again while it stays open, and returns what each
+        /// showed (a message box's text, or its title).
         /// </summary>
         public List<string> Answer(Action action, Action<Form> answer)
         {
             List<string> shown = new List<string>();
-            List<Form> seen = Application.OpenForms.Cast<Form>().ToList();
+            List<Form> before = Application.OpenForms.Cast<Form>().ToList();
+            Dictionary<Form, int> ticks = new Dictionary<Form, int>();
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
-                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => !seen.Contains(f) && f.Visible);
-                if (dialog != null)
+                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => !before.Contains(f) && f.Visible);
+                if (dialog == null)
+                {
+                    return;
+                }
+                int count;
+                ticks.TryGetValue(dialog, out count);
+                ticks[dialog] = ++count;
+                if (count == 3 || count % 20 == 0)
                 {
                     timer.Stop();
-                    seen.Add(dialog);
-                    shown.Add(MessageText(dialog) ?? dialog.Text);
+                    if (count == 3)
+                    {
+                        shown.Add(MessageText(dialog) ?? dialog.Text);
+                    }
                     answer(dialog);
                     timer.Start();
                 }
