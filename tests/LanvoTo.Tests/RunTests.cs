@@ -175,7 +175,7 @@ namespace LanvoTo.Tests
                 Small(w, "20", "100");
                 w.Type("textBoxGraphHeight", "300");
                 w.Click("button4");
-                string path = Path.Combine(Path.GetTempPath(), "lanvoto-graph.png");
+                string path = Window.NewFile("graph.png");
                 w.SaveThrough("saveGraphFileDialog", "saveGraphButton", path);
                 using (Image png = Image.FromFile(path))
                 {

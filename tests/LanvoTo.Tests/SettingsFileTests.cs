@@ -15,7 +15,7 @@ namespace LanvoTo.Tests
         [Fact]
         public void SavedSettingsComeBackWhenDropped()
         {
-            string path = Path.Combine(Path.GetTempPath(), "lanvoto-settings.txt");
+            string path = Window.NewFile("settings.txt");
             Window.Run(w =>
             {
                 w.Get<ComboBox>("payoutsComboBox").Text = "9max 50/30/20";

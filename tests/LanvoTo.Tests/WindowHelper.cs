@@ -140,11 +140,18 @@ namespace LanvoTo.Tests
         }
 
         /// <summary>
+        /// A path in a new empty folder, so that a file dialog opened on it has little to list.
+        /// </summary>
+        public static string NewFile(string name)
+        {
+            return Path.Combine(Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "lanvoto-" + Guid.NewGuid())).FullName, name);
+        }
+
+        /// <summary>
         /// Clicks button and answers the save dialog it opens with path.
         /// </summary>
         public void SaveThrough(string dialogField, string button, string path)
         {
-            File.Delete(path);
             ((SaveFileDialog)Field(dialogField)).FileName = path;
             Answer(() => Click(button), dialog => Press(dialog, "Save"));
         }
