@@ -103,6 +103,23 @@ namespace LanvoTo.Tests
         }
 
         [Fact]
+        public void SteadyLossGivesFullDownswingLowPointAndBreakeven()
+        {
+            Window.Run(w =>
+            {
+                w.Get<CheckBox>("checkBoxChipMode").Checked = true;
+                w.Type("textBoxChipsCPG", "-5");
+                w.Type("textBoxChipsStdDev", "0");
+                Small(w, "10", "100");
+                w.Click("settingsRunButton");
+                string text = w.Text("textOutputTextBox");
+                Assert.Contains("50% \thad a downswing greater than   500 expected chips", text);
+                Assert.Contains("50% \thad a low point lower than   -500 expected chips", text);
+                Assert.Contains("50% \thad a breakeven stretch longer than   100 games", text);
+            });
+        }
+
+        [Fact]
         public void InvalidChipBoxesRunNothing()
         {
             Window.Run(w =>
