@@ -84,35 +84,20 @@ namespace LanvoTo.Tests
         }
 
         [Fact]
-        public void ChipModeDrawsChipsAroundTheMean()
+        public void ChipRunOfSteadyLossGivesFullDownswingLowPointAndBreakeven()
         {
             Window.Run(w =>
             {
                 w.Get<CheckBox>("checkBoxChipMode").Checked = true;
                 Assert.True(w.Get<TextBox>("textBoxChipsCPG").Visible);
-                w.Type("textBoxChipsCPG", "40");
-                w.Type("textBoxChipsStdDev", "0");
-                Small(w, "20", "100");
-                w.Click("settingsRunButton");
-                string text = w.Text("textOutputTextBox");
-                Assert.Contains("(EV chip mode)", text);
-                Assert.Contains("Specified EV chips per game: 40", text);
-                Assert.Contains("(4000 total expected chips)", text);
-                Assert.Contains(" expected chips", text);
-            });
-        }
-
-        [Fact]
-        public void SteadyLossGivesFullDownswingLowPointAndBreakeven()
-        {
-            Window.Run(w =>
-            {
-                w.Get<CheckBox>("checkBoxChipMode").Checked = true;
                 w.Type("textBoxChipsCPG", "-5");
                 w.Type("textBoxChipsStdDev", "0");
                 Small(w, "10", "100");
                 w.Click("settingsRunButton");
                 string text = w.Text("textOutputTextBox");
+                Assert.Contains("(EV chip mode)", text);
+                Assert.Contains("Specified EV chips per game: -5", text);
+                Assert.Contains("(-500 total expected chips)", text);
                 Assert.Contains("50% \thad a downswing greater than   500 expected chips", text);
                 Assert.Contains("50% \thad a low point lower than   -500 expected chips", text);
                 Assert.Contains("50% \thad a breakeven stretch longer than   100 games", text);
