@@ -31,9 +31,9 @@ namespace LanvoTo
             }
             if (checkBoxBustCharts.Checked)
             {
-                // One bust record for each bankroll and simulation, sized by the number of matches
-                // in this run.
-                busted = new Int32[bms.Count, numSims];
+                // One bust record for each bankroll and simulation, sized by the bankrolls array,
+                // which keeps the previous run's bankrolls when this run's box has no number.
+                busted = new Int32[bankrolls.Length, numSims];
             }
 
             //get game info..

@@ -153,6 +153,11 @@ namespace LanvoTo.Tests
                 // A smaller bankroll busts at least as often as a larger one.
                 Assert.True(chart.Series[0].Points[199] >= chart.Series[2].Points[199]);
                 Assert.True(chart.Series[0].Points[199] > 0);
+
+                // With no number in the box, the previous run's bankrolls are charted again.
+                w.Type("textBoxBankroll", "");
+                w.Click("runGraphButton");
+                Assert.Equal(new[] { "5 buyins", "20 buyins", "80 buyins" }, chart.Series.Select(s => s.Name));
             });
         }
 
