@@ -564,11 +564,11 @@ namespace LanvoTo
                     OutputString += Environment.NewLine;
                     OutputString += "Mean " + Math.Round(mean_ * investment, 2);
                     OutputString += Environment.NewLine;
-                    OutputString += "Sum square deviation " + Math.Round(sumsq_ * investment, 2);
+                    OutputString += "Sum square deviation " + Math.Round(sumsq_ * investment * investment, 2);
                     OutputString += Environment.NewLine;
-                    OutputString += "Mean square deviation (Sample variance) " + Math.Round(variance_ * investment, 2);
+                    OutputString += "Mean square deviation (Sample variance) " + Math.Round(variance_ * investment * investment, 2);
                     OutputString += Environment.NewLine;
-                    OutputString += "Root mean square deviation " + Math.Round(Math.Sqrt(variance_ * investment), 2);
+                    OutputString += "Root mean square deviation " + Math.Round(Math.Sqrt(variance_) * investment, 2);
                     OutputString += Environment.NewLine;
                     OutputString += "---------------------------------------------------------------------------------------";
                     OutputString += Environment.NewLine;

@@ -53,11 +53,17 @@ namespace LanvoTo.Tests
                 Small(w, "100", "100");
                 w.Get<RadioButton>("dollarRadioButton").Checked = true;
                 w.Type("buyinTextBox", "10");
+                w.Get<CheckBox>("summaryStatsCheckBox").Checked = true;
                 w.Click("button1");
                 string text = w.Text("textOutputTextBox");
                 Assert.Contains("Expected ROI (with rakeback/bonus/award): -31.75%  ($-318)", text);
                 Assert.Matches(@"50% \thad ROI below   -?\d+\.\d\d%\t\(\$-?\d+\)", text);
                 Assert.Matches(@"50% \thad a downswing greater than   \$\d+", text);
+                // The spread of the final results, in buy-ins, is scaled to dollars like the mean.
+                double[] won = (double[])w.Field("finalWinnings");
+                double variance = won.Sum(x => (x - won.Average()) * (x - won.Average())) / (won.Length - 1);
+                Assert.Contains("Mean square deviation (Sample variance) " + Math.Round(variance * 10 * 10, 2), text);
+                Assert.Contains("Root mean square deviation " + Math.Round(Math.Sqrt(variance) * 10, 2), text);
             });
         }
 
