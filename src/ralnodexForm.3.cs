@@ -76,6 +76,8 @@ namespace LanvoTo {
                 }
 
             }
+            pbGraphics.Dispose();
+            linePen.Dispose();
         }
 
     }

@@ -67,6 +67,7 @@ namespace LanvoTo
 
                 // The bitmap is at least SPLASHDELAY pixels in each dimension, even for a small
                 // box or height.
+                bit.Dispose();
                 bit = new Bitmap(Math.Max(SPLASHDELAY, pictureBox.Width), Math.Max(SPLASHDELAY, theHeight), PixelFormat.Format32bppArgb);
                 Graphics g = Graphics.FromImage(bit);
                 g.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
@@ -104,6 +105,7 @@ namespace LanvoTo
                     progresstotal = 0;
                     // The composite is rebuilt from scratch on every pass from the workers' latest
                     // bitmaps, so the axes must be redrawn each time as well.
+                    g.Dispose();
                     bit.Dispose();
                     bit = new Bitmap(Math.Max(SPLASHDELAY, pictureBox.Width), Math.Max(SPLASHDELAY, theHeight), PixelFormat.Format32bppArgb);
                     g = Graphics.FromImage(bit);
@@ -136,6 +138,7 @@ namespace LanvoTo
                     toolStripProgressBar1.Value = (int)(Math.Round(progresstotal / (double)numSims * 100.0));
                     toolStripStatusLabel1.Text = Math.Round(progresstotal / (double)numSims * 100.0).ToString() + "%";
                 }
+                originalG.Dispose();
 
                 toolStripProgressBar1.Value = 0;
                 toolStripStatusLabel1.Text = "";
@@ -145,8 +148,10 @@ namespace LanvoTo
                 for ( int i = 0; i < numCPU; i++) {
                     drawThread [i].Join ();
                 }
-                // Final merge. Each worker bitmap is disposed once copied, so bits[] must not be
+                // Final merge. Every worker bitmap is disposed after it, so bits[] must not be
                 // drawn again until draw() replaces them.
+                g.Dispose();
+                bit.Dispose();
                 bit = new Bitmap(Math.Max(SPLASHDELAY, pictureBox.Width), Math.Max(SPLASHDELAY, theHeight), PixelFormat.Format32bppArgb);
                 g = Graphics.FromImage(bit);
                 g.Clear(Color.White);
@@ -157,7 +162,9 @@ namespace LanvoTo
                      }
                 } else {
                     g.DrawImage(bits[0], Point.Empty);
-                    bits[0].Dispose ();
+                    for (int j = 0; j < numCPU; j++) {
+                        bits[j].Dispose ();
+                    }
                 }
                 labelGames.Text = numGames.ToString() + " games";
                 labelSims.Text = numSims.ToString() + " simulations";
@@ -589,6 +596,7 @@ namespace LanvoTo
                     u2.Dispose();
                     u3.Dispose();
                 }
+                g.Dispose();
             }
             // Reached on both the draw and the skip path, so the pen is always released and the UI
             // re-enabled.
