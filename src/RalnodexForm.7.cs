@@ -317,11 +317,9 @@ namespace LanvoTo
             // The dollar/buy-in choice is saved here because chip mode forces buy-in display while
             // it runs. It is put back after drawing.
             bool bucket = dollarRadioButton.Checked;
-            checkBoxBustCharts.Checked = true;
 
             if (SimMode.Chip == graphMode)
             {
-                buyinRadioButton.Checked = true;
                 if (!double.TryParse(textBoxChipsCPG.Text, out ChipsCPG))
                 {
                     MessageBox.Show("Invalid chips per game...");
@@ -332,7 +330,9 @@ namespace LanvoTo
                     MessageBox.Show("Invalid standard deviation...");
                     return;
                 }
+                buyinRadioButton.Checked = true;
             }
+            checkBoxBustCharts.Checked = true;
 
             // Clear the shared bitmap before the run so nothing from an earlier graph stays on it.
             using (Graphics gr = Graphics.FromImage(bit))

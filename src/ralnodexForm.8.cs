@@ -620,18 +620,14 @@ namespace LanvoTo
         private void button1_Click(object sender, EventArgs e)
         {
             bool showText = textOnlyCheckBox.Checked;
-            // Text-only is forced off for the run and restored from showText once the run returns.
-            textOnlyCheckBox.Checked = false;
             bool showChips = dollarRadioButton.Checked;
             // Chip mode reports in buy-in units, so that radio button is forced on for the run.
             // Both chip inputs must parse as numbers before anything runs.
             if (graphMode == SimMode.Chip)
             {
-                buyinRadioButton.Checked = true;
                 if (!Double.TryParse(textBoxChipsCPG.Text, out ChipsCPG))
                 {
-                    // On a parse failure the method returns before running, so neither override is
-                    // put back.
+                    // On a parse failure the method returns before either override is made.
                     MessageBox.Show("Invalid chips per game...");
                     return;
                 }
@@ -640,7 +636,10 @@ namespace LanvoTo
                     MessageBox.Show("Invalid standard deviation...");
                     return;
                 }
+                buyinRadioButton.Checked = true;
             }
+            // Text-only is forced off for the run and restored from showText once the run returns.
+            textOnlyCheckBox.Checked = false;
             runButton_Click(sender, e);
             // Only chip mode changed the unit radio buttons, so only chip mode restores them.
             if (graphMode == SimMode.Chip)

@@ -279,8 +279,6 @@ namespace LanvoTo
 
             if (graphMode == SimMode.Chip)
             {
-                buyinRadioButton.Checked = true;
-
                 // On bad input the run is skipped and no option has to be restored, because the
                 // dollar setting has not changed yet.
                 if (Double.TryParse(textBoxChipsCPG.Text, out ChipsCPG) == false)
@@ -294,6 +292,7 @@ namespace LanvoTo
                     MessageBox.Show("Invalid standard deviation...");
                     return;
                 }
+                buyinRadioButton.Checked = true;
             }
 
             runButton_Click(sender, e);
