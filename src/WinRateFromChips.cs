@@ -12,12 +12,12 @@ namespace LanvoTo
         public int players = 3;
         public bool valid = true;
         public bool perGame = true;
-        public WinRateFromChips(double win)
+        public WinRateFromChips(double chipsPerGame)
         {
             InitializeComponent();
 
             // Formatted with the current culture, the same one Double.TryParse reads it back with.
-            textBoxChips.Text = win.ToString();
+            textBoxChips.Text = chipsPerGame.ToString();
 
         }
 

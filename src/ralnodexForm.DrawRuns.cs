@@ -49,7 +49,7 @@ namespace LanvoTo {
             // time-based seed.
             Random rand = new Random(Guid.NewGuid().GetHashCode());
 
-            bits[id] = new Bitmap(Math.Max(SPLASHDELAY, pictureBox.Width), Math.Max(SPLASHDELAY, h), System.Drawing.Imaging.PixelFormat.Format32bppArgb);
+            bits[id] = new Bitmap(Math.Max(MINBITMAPSIZE, pictureBox.Width), Math.Max(MINBITMAPSIZE, h), System.Drawing.Imaging.PixelFormat.Format32bppArgb);
             bits[id].MakeTransparent();
             Graphics pbGraphics = Graphics.FromImage(bits[id]);
             pbGraphics.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;

@@ -65,10 +65,10 @@ namespace LanvoTo
                 // keeps the UI thread busy. Nothing drawn this way is kept across a repaint.
                 Graphics originalG = pictureBox.CreateGraphics();
 
-                // The bitmap is at least SPLASHDELAY pixels in each dimension, even for a small
+                // The bitmap is at least MINBITMAPSIZE pixels in each dimension, even for a small
                 // box or height.
                 bit.Dispose();
-                bit = new Bitmap(Math.Max(SPLASHDELAY, pictureBox.Width), Math.Max(SPLASHDELAY, theHeight), PixelFormat.Format32bppArgb);
+                bit = new Bitmap(Math.Max(MINBITMAPSIZE, pictureBox.Width), Math.Max(MINBITMAPSIZE, theHeight), PixelFormat.Format32bppArgb);
                 Graphics g = Graphics.FromImage(bit);
                 g.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
                 g.Clear(Color.White);
@@ -92,22 +92,22 @@ namespace LanvoTo
                     drawThread[i].Start();
                 }
                 int progresstotal = 0;
-                int tt = 350;
+                int pollDelay = 350;
                 if (numSims > 5 && numGames > 19999) {
-                    tt = 350;
+                    pollDelay = 350;
                 }
                 // Polls until the workers' completed counts add up to numSims. The loop has no
                 // other exit, so it spins for as long as that total stays short.
                 while ( progresstotal < numSims )
                 {
                     Application.DoEvents();
-                    Thread.Sleep(tt);
+                    Thread.Sleep(pollDelay);
                     progresstotal = 0;
                     // The composite is rebuilt from scratch on every pass from the workers' latest
                     // bitmaps, so the axes must be redrawn each time as well.
                     g.Dispose();
                     bit.Dispose();
-                    bit = new Bitmap(Math.Max(SPLASHDELAY, pictureBox.Width), Math.Max(SPLASHDELAY, theHeight), PixelFormat.Format32bppArgb);
+                    bit = new Bitmap(Math.Max(MINBITMAPSIZE, pictureBox.Width), Math.Max(MINBITMAPSIZE, theHeight), PixelFormat.Format32bppArgb);
                     g = Graphics.FromImage(bit);
                     g.Clear(Color.White);
                     // When there are fewer runs than CPUs, only worker 0's bitmap and counter are
@@ -152,7 +152,7 @@ namespace LanvoTo
                 // drawn again until draw() replaces them.
                 g.Dispose();
                 bit.Dispose();
-                bit = new Bitmap(Math.Max(SPLASHDELAY, pictureBox.Width), Math.Max(SPLASHDELAY, theHeight), PixelFormat.Format32bppArgb);
+                bit = new Bitmap(Math.Max(MINBITMAPSIZE, pictureBox.Width), Math.Max(MINBITMAPSIZE, theHeight), PixelFormat.Format32bppArgb);
                 g = Graphics.FromImage(bit);
                 g.Clear(Color.White);
                 if ( numCPU <= numSims) {

@@ -619,8 +619,8 @@ namespace LanvoTo
         /// </summary>
         private void button1_Click(object sender, EventArgs e)
         {
-            bool showText = textOnlyCheckBox.Checked;
-            bool showChips = dollarRadioButton.Checked;
+            bool textOnly = textOnlyCheckBox.Checked;
+            bool showDollars = dollarRadioButton.Checked;
             // Chip mode reports in buy-in units, so that radio button is forced on for the run.
             // Both chip inputs must parse as numbers before anything runs.
             if (graphMode == SimMode.Chip)
@@ -638,15 +638,15 @@ namespace LanvoTo
                 }
                 buyinRadioButton.Checked = true;
             }
-            // Text-only is forced off for the run and restored from showText once the run returns.
+            // Text-only is forced off for the run and restored from textOnly once the run returns.
             textOnlyCheckBox.Checked = false;
             runButton_Click(sender, e);
             // Only chip mode changed the unit radio buttons, so only chip mode restores them.
             if (graphMode == SimMode.Chip)
             {
-                dollarRadioButton.Checked = showChips;
+                dollarRadioButton.Checked = showDollars;
             }
-            textOnlyCheckBox.Checked = showText;
+            textOnlyCheckBox.Checked = textOnly;
         }
 
         private void button2_Click(object sender, EventArgs e)
@@ -816,13 +816,13 @@ namespace LanvoTo
             if (r == DialogResult.OK)
             {
                 string path = saveGraphFileDialog.FileName;
-                // The width is at least SPLASHDELAY, even when the picture is narrower. The extra
+                // The width is at least MINBITMAPSIZE, even when the picture is narrower. The extra
                 // width stays white.
-                int tdelay = (Math.Max(SPLASHDELAY, pictureBox.Width));
+                int width = (Math.Max(MINBITMAPSIZE, pictureBox.Width));
                 // The height is at least 120 plus the 20 px strip. For example, a 600×300 picture
                 // gives a 320 px tall image, and a 600×50 picture gives 140.
                 int height = (Math.Max(120, pictureBox.Height) + 20);
-                Bitmap bmp = new Bitmap(tdelay, height);
+                Bitmap bmp = new Bitmap(width, height);
                 using (Graphics g = Graphics.FromImage(bmp))
                 {
                     g.Clear(Color.White);

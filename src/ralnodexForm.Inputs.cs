@@ -193,118 +193,118 @@ namespace LanvoTo
         }
         private void calcRake()
         {
-            bool uselessBool = true;
+            bool allParsed = true;
             int numPlayers = 1;
-            double buyin;
+            double freqBase;
             double totalPayout = 0.0;
-            double[] sum = new double[10];
+            double[] freq = new double[10];
             double[] multVal = new double[10];
 
             if (!int.TryParse(playersTextBox.Text, out numPlayers))
             {
-                uselessBool = false;
+                allParsed = false;
             }
-            if (!double.TryParse(freqBaseTextBox.Text, out buyin))
+            if (!double.TryParse(freqBaseTextBox.Text, out freqBase))
             {
-                uselessBool = false;
+                allParsed = false;
             }
 
-            if (!double.TryParse(freqTextBox1.Text, out sum[0]))
+            if (!double.TryParse(freqTextBox1.Text, out freq[0]))
             {
-                uselessBool = false;
+                allParsed = false;
             }
-            if (!double.TryParse(freqTextBox2.Text, out sum[1]))
+            if (!double.TryParse(freqTextBox2.Text, out freq[1]))
             {
-                uselessBool = false;
+                allParsed = false;
             }
-            if (!double.TryParse(freqTextBox3.Text, out sum[2]))
+            if (!double.TryParse(freqTextBox3.Text, out freq[2]))
             {
-                uselessBool = false;
+                allParsed = false;
             }
-            if (!double.TryParse(freqTextBox4.Text, out sum[3]))
+            if (!double.TryParse(freqTextBox4.Text, out freq[3]))
             {
-                uselessBool = false;
+                allParsed = false;
             }
-            if (!double.TryParse(freqTextBox5.Text, out sum[4]))
+            if (!double.TryParse(freqTextBox5.Text, out freq[4]))
             {
-                uselessBool = false;
+                allParsed = false;
             }
-            if (!double.TryParse(freqTextBox6.Text, out sum[5]))
+            if (!double.TryParse(freqTextBox6.Text, out freq[5]))
             {
-                uselessBool = false;
+                allParsed = false;
             }
-            if (!double.TryParse(freqTextBox7.Text, out sum[6]))
+            if (!double.TryParse(freqTextBox7.Text, out freq[6]))
             {
-                uselessBool = false;
+                allParsed = false;
             }
-            if (!double.TryParse(freqTextBox8.Text, out sum[7]))
+            if (!double.TryParse(freqTextBox8.Text, out freq[7]))
             {
-                uselessBool = false;
+                allParsed = false;
             }
-            if (!double.TryParse(freqTextBox9.Text, out sum[8]))
+            if (!double.TryParse(freqTextBox9.Text, out freq[8]))
             {
-                uselessBool = false;
+                allParsed = false;
             }
-            if (!double.TryParse(freqTextBox10.Text, out sum[9]))
+            if (!double.TryParse(freqTextBox10.Text, out freq[9]))
             {
-                uselessBool = false;
+                allParsed = false;
             }
             if (!double.TryParse(multTextBox1.Text, out multVal[0]))
             {
-                uselessBool = false;
+                allParsed = false;
             }
             if (!double.TryParse(multTextBox2.Text, out multVal[1]))
             {
-                uselessBool = false;
+                allParsed = false;
             }
             if (!double.TryParse(multTextBox3.Text, out multVal[2]))
             {
-                uselessBool = false;
+                allParsed = false;
             }
             if (!double.TryParse(multTextBox4.Text, out multVal[3]))
             {
-                uselessBool = false;
+                allParsed = false;
             }
             if (!double.TryParse(multTextBox5.Text, out multVal[4]))
             {
-                uselessBool = false;
+                allParsed = false;
             }
             if (!double.TryParse(multTextBox6.Text, out multVal[5]))
             {
-                uselessBool = false;
+                allParsed = false;
             }
             if (!double.TryParse(multTextBox7.Text, out multVal[6]))
             {
-                uselessBool = false;
+                allParsed = false;
             }
             if (!double.TryParse(multTextBox8.Text, out multVal[7]))
             {
-                uselessBool = false;
+                allParsed = false;
             }
             if (!double.TryParse(multTextBox9.Text, out multVal[8]))
             {
-                uselessBool = false;
+                allParsed = false;
             }
             if (!double.TryParse(multTextBox10.Text, out multVal[9]))
             {
-                uselessBool = false;
+                allParsed = false;
             }
 
             // Each structure's frequency is weighted by its buy-in multiplier. Unparsed fields
             // come out as zero, so the total is still shown even when rake is not recalculated.
             for (int i = 0; i < 10; i++)
             {
-                totalPayout += sum[i] * multVal[i];
+                totalPayout += freq[i] * multVal[i];
 
             }
 
-            if (uselessBool && 0 < numPlayers)
+            if (allParsed && 0 < numPlayers)
             {
                 // Rake is the part of the total buy-ins that is not paid back out in prizes. With
-                // 10 players at a buy-in of 1 and a payout of 9, rake = (10 - 9) / 10 = 0.1. If
+                // 10 players, a base of 1 game and a payout of 9, rake = (10 - 9) / 10 = 0.1. If
                 // any field fails to parse, or players is zero or less, the earlier rake value is
                 // kept.
-                rake =  ((numPlayers * buyin) - totalPayout) / (numPlayers * buyin);
+                rake =  ((numPlayers * freqBase) - totalPayout) / (numPlayers * freqBase);
             }
 
             totalPayoutLabel.Text = totalPayout.ToString();
@@ -316,7 +316,7 @@ namespace LanvoTo
         {
             // The dollar/buy-in choice is saved here because chip mode forces buy-in display while
             // it runs. It is put back after drawing.
-            bool bucket = dollarRadioButton.Checked;
+            bool showDollars = dollarRadioButton.Checked;
 
             if (SimMode.Chip == graphMode)
             {
@@ -355,7 +355,7 @@ namespace LanvoTo
 
             if (SimMode.Chip == graphMode)
             {
-                dollarRadioButton.Checked = bucket;
+                dollarRadioButton.Checked = showDollars;
             }
 
             checkBoxBustCharts.Checked = false;
@@ -388,9 +388,9 @@ namespace LanvoTo
             double[] mult = new double[10];
             double[] pPrizeDist = new double[3];
             double[] prizeDist = new double[30];
-            double[] playerChance = new double[30];
+            double[] slotPrize = new double[30];
             double[] chance = new double[30];
-            double[] expWon = new double[30];
+            double[] finishRate = new double[30];
 
             int.TryParse(numGamesTextBox.Text, out numPlayers);
 
@@ -456,40 +456,40 @@ namespace LanvoTo
             Double.TryParse(prizeDist1TextBox10.Text, out prizeDist[27]);
             Double.TryParse(prizeDist2TextBox10.Text, out prizeDist[28]);
             Double.TryParse(prizeDist3TextBox10.Text, out prizeDist[29]);
-            Double.TryParse(finishDist1TextBox1.Text, out expWon[0]);
-            Double.TryParse(finishDist2TextBox1.Text, out expWon[1]);
-            Double.TryParse(finishDist3TextBox1.Text, out expWon[2]);
-            Double.TryParse(finishDist1TextBox2.Text, out expWon[3]);
-            Double.TryParse(finishDist2TextBox2.Text, out expWon[4]);
-            Double.TryParse(finishDist3TextBox2.Text, out expWon[5]);
-            Double.TryParse(finishDist1TextBox3.Text, out expWon[6]);
-            Double.TryParse(finishDist2TextBox3.Text, out expWon[7]);
-            Double.TryParse(finishDist3TextBox3.Text, out expWon[8]);
-            Double.TryParse(finishDist1TextBox4.Text, out expWon[9]);
-            Double.TryParse(finishDist2TextBox4.Text, out expWon[10]);
-            Double.TryParse(finishDist3TextBox4.Text, out expWon[11]);
-            Double.TryParse(finishDist1TextBox5.Text, out expWon[12]);
-            Double.TryParse(finishDist2TextBox5.Text, out expWon[13]);
-            Double.TryParse(finishDist3TextBox5.Text, out expWon[14]);
-            Double.TryParse(finishDist1TextBox6.Text, out expWon[15]);
-            Double.TryParse(finishDist2TextBox6.Text, out expWon[16]);
-            Double.TryParse(finishDist3TextBox6.Text, out expWon[17]);
-            Double.TryParse(finishDist1TextBox7.Text, out expWon[18]);
-            Double.TryParse(finishDist2TextBox7.Text, out expWon[19]);
-            Double.TryParse(finishDist3TextBox7.Text, out expWon[20]);
-            Double.TryParse(finishDist1TextBox8.Text, out expWon[21]);
-            Double.TryParse(finishDist2TextBox8.Text, out expWon[22]);
-            Double.TryParse(finishDist3TextBox8.Text, out expWon[23]);
-            Double.TryParse(finishDist1TextBox9.Text, out expWon[24]);
-            Double.TryParse(finishDist2TextBox9.Text, out expWon[25]);
-            Double.TryParse(finishDist3TextBox9.Text, out expWon[26]);
-            Double.TryParse(finishDist1TextBox10.Text, out expWon[27]);
-            Double.TryParse(finishDist2TextBox10.Text, out expWon[28]);
-            Double.TryParse(finishDist3TextBox10.Text, out expWon[29]);
+            Double.TryParse(finishDist1TextBox1.Text, out finishRate[0]);
+            Double.TryParse(finishDist2TextBox1.Text, out finishRate[1]);
+            Double.TryParse(finishDist3TextBox1.Text, out finishRate[2]);
+            Double.TryParse(finishDist1TextBox2.Text, out finishRate[3]);
+            Double.TryParse(finishDist2TextBox2.Text, out finishRate[4]);
+            Double.TryParse(finishDist3TextBox2.Text, out finishRate[5]);
+            Double.TryParse(finishDist1TextBox3.Text, out finishRate[6]);
+            Double.TryParse(finishDist2TextBox3.Text, out finishRate[7]);
+            Double.TryParse(finishDist3TextBox3.Text, out finishRate[8]);
+            Double.TryParse(finishDist1TextBox4.Text, out finishRate[9]);
+            Double.TryParse(finishDist2TextBox4.Text, out finishRate[10]);
+            Double.TryParse(finishDist3TextBox4.Text, out finishRate[11]);
+            Double.TryParse(finishDist1TextBox5.Text, out finishRate[12]);
+            Double.TryParse(finishDist2TextBox5.Text, out finishRate[13]);
+            Double.TryParse(finishDist3TextBox5.Text, out finishRate[14]);
+            Double.TryParse(finishDist1TextBox6.Text, out finishRate[15]);
+            Double.TryParse(finishDist2TextBox6.Text, out finishRate[16]);
+            Double.TryParse(finishDist3TextBox6.Text, out finishRate[17]);
+            Double.TryParse(finishDist1TextBox7.Text, out finishRate[18]);
+            Double.TryParse(finishDist2TextBox7.Text, out finishRate[19]);
+            Double.TryParse(finishDist3TextBox7.Text, out finishRate[20]);
+            Double.TryParse(finishDist1TextBox8.Text, out finishRate[21]);
+            Double.TryParse(finishDist2TextBox8.Text, out finishRate[22]);
+            Double.TryParse(finishDist3TextBox8.Text, out finishRate[23]);
+            Double.TryParse(finishDist1TextBox9.Text, out finishRate[24]);
+            Double.TryParse(finishDist2TextBox9.Text, out finishRate[25]);
+            Double.TryParse(finishDist3TextBox9.Text, out finishRate[26]);
+            Double.TryParse(finishDist1TextBox10.Text, out finishRate[27]);
+            Double.TryParse(finishDist2TextBox10.Text, out finishRate[28]);
+            Double.TryParse(finishDist3TextBox10.Text, out finishRate[29]);
 
-            for (int j = 0; j < 30; j++)//convert expwon from percent to fraction
+            for (int j = 0; j < 30; j++)//convert finishRate from percent to fraction
             {
-                expWon[j] = expWon[j] / 100;
+                finishRate[j] = finishRate[j] / 100;
             }
 
             for (int i = 0; i < 10; i++)
@@ -498,14 +498,14 @@ namespace LanvoTo
                 for (int j = 0; j < 3; j++)
                 {
                     // Each slot is a (payout structure i, finish place j) pair: structure i shows
-                    // up freq[i]/baseFreq of the time and the player finishes in place j expWon
+                    // up freq[i]/baseFreq of the time and the player finishes in place j finishRate
                     // fraction of that time. With freq 3, base 10 and a 1st-place rate of 0.2, the
                     // chance for that slot is 0.2 * 3 / 10 = 0.06.
-                    chance[i * 3 + j] = expWon[i * 3 + j] * freq[i] / baseFreq;
+                    chance[i * 3 + j] = finishRate[i * 3 + j] * freq[i] / baseFreq;
                     // Prize for the slot in buy-ins: the structure's multiplier times that place's
                     // share of the pool. A multiplier of 10 and a 50 percent share give 10 * 50 /
                     // 100 = 5 buy-ins.
-                    playerChance[i * 3 + j] = mult[i] * prizeDist[i * 3 + j] / 100;
+                    slotPrize[i * 3 + j] = mult[i] * prizeDist[i * 3 + j] / 100;
                 }
             }
 
@@ -515,10 +515,10 @@ namespace LanvoTo
             int num = 0;
             for (int i = 0; i < 30; i++)
             {
-                if (0 < chance[i] && 0 < playerChance[i])
+                if (0 < chance[i] && 0 < slotPrize[i])
                 {
                     chance[num] = chance[i];
-                    playerChance[num] = playerChance[i];
+                    slotPrize[num] = slotPrize[i];
                     num++;
                 }
             }
@@ -528,7 +528,7 @@ namespace LanvoTo
             for (int i = num; i < 30; i++)
             {
                 chance[i] = 0;
-                playerChance[i] = 0;
+                slotPrize[i] = 0;
             }
 
 
@@ -536,7 +536,7 @@ namespace LanvoTo
             // expect2 holds running totals of chance, so expect2[i] is the chance of landing in
             // slot i or any earlier one. expect3 holds each slot's prize.
             places = num;
-            expect3[0] = playerChance[0];
+            expect3[0] = slotPrize[0];
             expect[0] = chance[0];
             expect2[0] = chance[0];
             for (int i = 1; i < num; i++)
@@ -545,7 +545,7 @@ namespace LanvoTo
                 // whatever expect2[i] held from before the loop, not the running total.
                 expect[i] = expect2[i];
                 expect2[i] = expect2[i - 1] + chance[i];
-                expect3[i] = playerChance[i];
+                expect3[i] = slotPrize[i];
             }
 
 
@@ -596,7 +596,7 @@ namespace LanvoTo
             double expectedWinning = -1;
             for (int i = 0; i < num; i++)
             {
-                expectedWinning += chance[i] * playerChance[i];
+                expectedWinning += chance[i] * slotPrize[i];
             }
 
             // Rakeback and bonus per game are added to the per-game ROI, so all three are in the
@@ -658,7 +658,7 @@ namespace LanvoTo
                 {
                     string fileName = fileList.GetValue(0).ToString();
                     this.Activate();
-                    OpenFile2(fileName);
+                    LoadSettingsFile(fileName);
                 }
             }
             catch (Exception ex)
@@ -671,7 +671,7 @@ namespace LanvoTo
         /// Reads key=value lines into settings, then copies them into the controls. A line starting
         /// with "[Notes]" takes the whole rest of the file as notes, which also ends the loop.
         /// </summary>
-        private void OpenFile2(string sFile)
+        private void LoadSettingsFile(string sFile)
         {
             try
             {

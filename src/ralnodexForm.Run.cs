@@ -311,9 +311,9 @@ namespace LanvoTo
                 // The same rule is used when the results are merged below.
                 if (numCPU <= numSims)
                 {
-                    for (int clicky = 0; clicky < numCPU; clicky++)
+                    for (int t = 0; t < numCPU; t++)
                     {
-                        finishedSimCount += completed[clicky]; //completed array is indexed from 0 to numCPU-1
+                        finishedSimCount += completed[t]; //completed array is indexed from 0 to numCPU-1
                     }
                 }
                 else

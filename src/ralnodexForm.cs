@@ -21,7 +21,7 @@ namespace LanvoTo
 
     public partial class ralnodexForm : Form
     {
-        const int SPLASHDELAY = 100;
+        const int MINBITMAPSIZE = 100;
         const int MAXTHREADNUM = 16;
 
         int numSims, numGames, places;
@@ -29,7 +29,7 @@ namespace LanvoTo
         int lineDensity = 1;
         SimMode graphMode = SimMode.Standard;
         int graphHeight, graphWidth, graphOriginX, graphOriginY;
-        Bitmap bit = new Bitmap(SPLASHDELAY, SPLASHDELAY);
+        Bitmap bit = new Bitmap(MINBITMAPSIZE, MINBITMAPSIZE);
         Bitmap[] bits = new Bitmap[MAXTHREADNUM];
         int[] completed = new int[MAXTHREADNUM];
         double[] minWon = new double[MAXTHREADNUM];
@@ -113,9 +113,9 @@ namespace LanvoTo
             double lowestPointReached = 0;
             double highestPointReached = 0;
             double greatestDropFromMax = 0;
-            int longestBreakEvenSoFar = 0;
+            int lastHighGame = 0;
             int[] bustedTimes = new int[bankrolls.Length];
-            double currentBreakEven = 0;
+            double longestBreakEvenSoFar = 0;
             Random rand = new Random(Guid.NewGuid().GetHashCode());
             RandomGaussian r = new RandomGaussian();
             double randNum = 0;
@@ -149,8 +149,8 @@ namespace LanvoTo
                 lowestPointReached = 0;
                 highestPointReached = 0;
                 greatestDropFromMax = 0;
+                lastHighGame = 0;
                 longestBreakEvenSoFar = 0;
-                currentBreakEven = 0;
 
                 if (checkBoxBustCharts.Checked)
                 {
@@ -216,9 +216,8 @@ namespace LanvoTo
                     if (currentWinnings > highestPointReached)
                     {
                         highestPointReached = currentWinnings;
-                        // This stores the game number of the latest new high, not a length; the
-                        // stretch without a new high is measured from it.
-                        longestBreakEvenSoFar = j;
+                        // The stretch without a new high is measured from this game.
+                        lastHighGame = j;
                     }
                     else
                     {
@@ -228,9 +227,9 @@ namespace LanvoTo
                         }
                         // The drop and the stretch can only grow while below the high, so they are
                         // checked only here.
-                        if (j - longestBreakEvenSoFar > currentBreakEven)
+                        if (j - lastHighGame > longestBreakEvenSoFar)
                         {
-                            currentBreakEven = j - longestBreakEvenSoFar;
+                            longestBreakEvenSoFar = j - lastHighGame;
                         }
                     }
 
@@ -257,7 +256,7 @@ namespace LanvoTo
                 finalWinnings[i] = currentWinnings;
                 lowestPoint[i] = lowestPointReached;
                 greatestDrop[i] = greatestDropFromMax;
-                longestBreakEven[i] = currentBreakEven;
+                longestBreakEven[i] = longestBreakEvenSoFar;
 
                 if (checkBoxBustCharts.Checked)
                 {
