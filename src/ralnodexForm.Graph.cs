@@ -93,9 +93,6 @@ namespace LanvoTo
                 }
                 int progresstotal = 0;
                 int pollDelay = 350;
-                if (numSims > 5 && numGames > 19999) {
-                    pollDelay = 350;
-                }
                 // Polls until the workers' completed counts add up to numSims. The loop has no
                 // other exit, so it spins for as long as that total stays short.
                 while ( progresstotal < numSims )
@@ -400,15 +397,12 @@ namespace LanvoTo
                 int gi = hashInterval;
                 p.Width = 2f;
                 p.Color = Color.Black;
-
-                int hashi = 1;
                 // Marks are placed only strictly below numGames, so none lands on the right
                 // border.
                 while (gi < numGames) {
                     g.DrawLine(p, new Point((int)(sidePadding + gi * xScale), theHeight - topPadding + border), new Point((int)(sidePadding + gi * xScale), theHeight - topPadding - border));
                     g.DrawString(gi.ToString(), Font, Brushes.Black, (float)(int)(sidePadding - 10 + gi * xScale), (float)(theHeight - topPadding + border + 3));
                     gi += hashInterval;
-                    hashi++;
                 }
 
                 //Draw the borders on top:
@@ -475,9 +469,6 @@ namespace LanvoTo
                     Draw.GraphicsPath u1 = new Draw.GraphicsPath();
                     Draw.GraphicsPath u2 = new Draw.GraphicsPath();
                     Draw.GraphicsPath u3 = new Draw.GraphicsPath();
-                    Point[] useless = new Point[numGames+1];
-                    useless[0].X = 0;
-                    useless[0].Y = 0;
                     // Each segment joins the previous sample to the current one. When numGames is
                     // not a multiple of graphInterval, the stretch after the last sample is not
                     // drawn.

@@ -369,41 +369,17 @@ namespace LanvoTo
 
         private void calcROI()
         {
-            double buyin = 0;
-            double.TryParse(textBoxBounty.Text, out buyin);
-
             int.TryParse(numGamesTextBox.Text, out numGames);
-            int numPlayers = 0;
 
-            double[] expect = new double[30];
-            double[] expect2 = new double[30];
-            double[] expect3 = new double[30];
             places = 0;
 
-            double p1;
-            double p2;
-            double p3;
             double baseFreq;
             double[] freq = new double[10];
             double[] mult = new double[10];
-            double[] pPrizeDist = new double[3];
             double[] prizeDist = new double[30];
             double[] slotPrize = new double[30];
             double[] chance = new double[30];
             double[] finishRate = new double[30];
-
-            int.TryParse(numGamesTextBox.Text, out numPlayers);
-
-            Double.TryParse(dist1TextBox.Text, out p1);
-            Double.TryParse(dist2TextBox.Text, out p2);
-            Double.TryParse(dist3TextBox.Text, out p3);
-            p1 = p1 / 100;
-            p2 = p2 / 100;
-            p3 = p3 / 100;
-
-            pPrizeDist[0] = p1;
-            pPrizeDist[1] = p2;
-            pPrizeDist[2] = p3;
 
             Double.TryParse(freqBaseTextBox.Text, out baseFreq);
             Double.TryParse(freqTextBox1.Text, out freq[0]);
@@ -533,20 +509,7 @@ namespace LanvoTo
 
 
 
-            // expect2 holds running totals of chance, so expect2[i] is the chance of landing in
-            // slot i or any earlier one. expect3 holds each slot's prize.
             places = num;
-            expect3[0] = slotPrize[0];
-            expect[0] = chance[0];
-            expect2[0] = chance[0];
-            for (int i = 1; i < num; i++)
-            {
-                // This copies expect2[i] before it is assigned in this pass, so expect[i] gets
-                // whatever expect2[i] held from before the loop, not the running total.
-                expect[i] = expect2[i];
-                expect2[i] = expect2[i - 1] + chance[i];
-                expect3[i] = slotPrize[i];
-            }
 
 
             double rakeback = 0;
@@ -604,11 +567,10 @@ namespace LanvoTo
             double withrakeback = expectedWinning + rakebackPerGame + bonusPerGame;
 
             preROILabel.Text = "" + Math.Round(expectedWinning * 100, 1) + " %";
-            // numPlayers is read from the games box, not the players box, so this figure is the
-            // ROI scaled by the number of games played.
-            preBuyinLabel.Text = "" + Math.Round(expectedWinning * (int)numPlayers) + " buyins";
+            // The buy-in figures are the ROI scaled by the number of games played.
+            preBuyinLabel.Text = "" + Math.Round(expectedWinning * numGames) + " buyins";
             postROILabel.Text = "" + Math.Round(withrakeback * 100, 1) + " %";
-            postBuyinLabel.Text = "" + Math.Round(withrakeback * (int)numPlayers) + " buyins";
+            postBuyinLabel.Text = "" + Math.Round(withrakeback * numGames) + " buyins";
 
             if (showVPPCheckBox.Checked)
             {
@@ -642,8 +604,8 @@ namespace LanvoTo
             {
                 double tempBuyin = 0;
                 double.TryParse(buyinTextBox.Text, out tempBuyin);
-                preBuyinLabel.Text = "$" + Math.Round(expectedWinning * (int)numPlayers * tempBuyin);
-                postBuyinLabel.Text = "$" + Math.Round(withrakeback * (int)numPlayers * tempBuyin);
+                preBuyinLabel.Text = "$" + Math.Round(expectedWinning * numGames * tempBuyin);
+                postBuyinLabel.Text = "$" + Math.Round(withrakeback * numGames * tempBuyin);
             }
         }
 

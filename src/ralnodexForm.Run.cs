@@ -11,8 +11,6 @@ namespace LanvoTo
         private void runButton_Click(object sender, EventArgs e)
         {
             Cursor = Cursors.WaitCursor;
-            // Random is seeded from the clock.
-            Random rand = new Random();
             //get number of simultions, initiate the array, and get the bankroll(s)...
             Int32.TryParse(numSimsTextBox.Text, out numSims);
             finalWinnings = new Double[numSims];
@@ -85,20 +83,14 @@ namespace LanvoTo
             {
                 polyY = null;
             }
-            Double[] original_places = new Double[30];
-            Double[] original_finish_dist = new Double[30];
             // Results from the previous run are reset here, because these fields outlive a single
             // click.
             places = 0;
             overallMaxWon = 0;
             overallMinWon = 0;
-            Double[] awardFreqArray = new Double[10];
-            Double[] awardMultArray = new Double[10];
             //initialize the finish dist array to keep track of the discsrepency between WTA and 3/2/1
             Int64[] groupFinishDistCounts = new Int64[30]; //for count WTA simulations.
 
-            Double[] distributions = new Double[3];
-            Double[] g_original_places = new Double[30];
             Double[] g_original_finish_dist = new Double[30];
             Double[] g_awardFreqArray = new Double[10];
             Double[] g_awardMultArray = new Double[10];
@@ -110,19 +102,6 @@ namespace LanvoTo
                 minWon[j] = 0;
                 maxWon[j] = 0;
             }
-            Double dist1;
-            Double dist2;
-            Double dist3;
-            Double.TryParse(dist1TextBox.Text, out dist1);
-            Double.TryParse(dist2TextBox.Text, out dist2);
-            Double.TryParse(dist3TextBox.Text, out dist3);
-            // The distribution inputs are entered as percentages and converted to fractions.
-            dist1 /= 100;
-            dist2 /= 100;
-            dist3 /= 100;
-            distributions[0] = dist1;
-            distributions[1] = dist2;
-            distributions[2] = dist3;
 
             //get everything from the form
             Double freqBase, freq1, freq2, freq3, freq4, freq5, freq6, freq7, freq8, freq9, freq10,
@@ -240,17 +219,13 @@ namespace LanvoTo
                     finishDistCounts[i, j] = 0;
                 }
             }
-            //now build the cumulative finish array along with original_places and original_finish_dist....
-            original_places[0] = effectivePrize[0];
-            original_finish_dist[0] = g_finishDist[0];
+            //now build the cumulative finish array....
             finish[0] = g_finishDist[0];
             for (int i = 1; i < places; i++)
             {
-                original_finish_dist[i] = finish[i];
                 // Each entry adds this slot's chance to the previous total. The last used entry is
                 // the total chance of cashing, which stays at or below 1 only if the inputs do.
                 finish[i] = finish[i - 1] + g_finishDist[i];
-                original_places[i] = effectivePrize[i];
             }
 
             //set up rakeback stuff
@@ -330,11 +305,6 @@ namespace LanvoTo
             //output stuff...
             for(int i=0; i<numCPU; i++)
                 simThread[i].Join();//ensure that they're all finished!
-            Double ROI_Int_Pct;
-            Double rake_Rb;
-            Double.TryParse(dist1TextBox.Text, out ROI_Int_Pct);
-            Double.TryParse(rakebackTextBox.Text, out rake_Rb);
-            ROI_Int_Pct /= 100;
             chartBusts.Series.Clear();
             if (checkBoxBustCharts.Checked)
             {
