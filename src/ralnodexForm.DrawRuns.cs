@@ -12,9 +12,9 @@ namespace LanvoTo {
         /// </summary>
         public void draw(int id) {
             // For CPU # 'id', who's starting point should we begin at?
-            int fromPos = (int)Math.Ceiling((double)id * (double)numSims / (double)numCPU);
+            int fromPos = (int)Math.Ceiling((double)id * numSims / numCPU);
             // For CPU # 'id', which sim number should we end at?
-            int toPos = (int)Math.Ceiling((double)(id + 1) * (double)numSims / (double)numCPU - 1);
+            int toPos = (int)Math.Ceiling((double)(id + 1) * numSims / numCPU - 1);
             completed[id] = 0;
 
             // With more CPUs than runs, CPU 0 draws every run and the others return at once
@@ -34,8 +34,8 @@ namespace LanvoTo {
             int topPad = 45;
             int bottomPad = 1;
             int h = graphHeight;
-            double pixelsPerGame = (double)(w - xPos - rightPad) / (double)numGames;
-            double pixelsPerWon = (h - topPad - bottomPad) / (Math.Ceiling(overallMaxWon - overallMinWon) * 1);
+            double pixelsPerGame = (double)(w - xPos - rightPad) / numGames;
+            double pixelsPerWon = (h - topPad - bottomPad) / Math.Ceiling(overallMaxWon - overallMinWon);
             // Pixel row where zero winnings sits, so losses plot below it and wins above it.
             int maxYPixel = h - (int)(Math.Ceiling(-overallMinWon * pixelsPerWon)) - topPad;
             // When there are more games than pixels, step through games so there is about one

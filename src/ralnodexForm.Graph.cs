@@ -56,7 +56,7 @@ namespace LanvoTo
                 // Pixels per unit won across the full min-to-max range. Example: height 600 minus
                 // paddings 45 and 1 leaves 554 px; with min -30 and max 70 the range is 100, so
                 // yScale is 5.54. If max equals min the divisor is 0 and yScale becomes infinite.
-                double yScale = (theHeight - topPadding - bottomPadding) / ((Math.Ceiling(overallMaxWon - overallMinWon)) * 1.0);
+                double yScale = (theHeight - topPadding - bottomPadding) / Math.Ceiling(overallMaxWon - overallMinWon);
                 // Pixel row of zero winnings. Example: 600 - ceil(30 * 5.54 = 166.2, giving 167) -
                 // 45 = 388.
                 int baselineY = theHeight - (int)(Math.Ceiling(-overallMinWon * yScale)) - topPadding;
@@ -186,137 +186,137 @@ namespace LanvoTo
                 if (tick99CheckBox.Checked) {
                     g.DrawLine(p, new Point(panelWidth - rightPadding - border, (int)(baselineY - roi99 * yScale)), new Point(panelWidth - rightPadding + border, (int)(baselineY - roi99 * yScale)));
                     if ( dollarRadioButton.Checked )
-                        g.DrawString( "$" + Math.Round(roi99 * dollarsbuyin) + " [99%]", Font, Brushes.Black, (float)(panelWidth - rightPadding + 5), (float)(int) ( baselineY - 6 - roi99 * yScale ) );
+                        g.DrawString( "$" + Math.Round(roi99 * dollarsbuyin) + " [99%]", Font, Brushes.Black, panelWidth - rightPadding + 5, (int) ( baselineY - 6 - roi99 * yScale ) );
                     else if ( graphMode == SimMode.Standard )
-                        g.DrawString( Math.Round(roi99) + " [99%]", Font, Brushes.Black, (float)(panelWidth - rightPadding + 5), (float)(int) ( baselineY - 6 - roi99 * yScale ) );
+                        g.DrawString( Math.Round(roi99) + " [99%]", Font, Brushes.Black, panelWidth - rightPadding + 5, (int) ( baselineY - 6 - roi99 * yScale ) );
                     else
-                        g.DrawString( Math.Round(roi99 / numGames, 1) + " [99%]", Font, Brushes.Black, (float)(panelWidth - rightPadding + 5), (float)(int) ( baselineY - 6 - roi99 * yScale ) );
+                        g.DrawString( Math.Round(roi99 / numGames, 1) + " [99%]", Font, Brushes.Black, panelWidth - rightPadding + 5, (int) ( baselineY - 6 - roi99 * yScale ) );
                 }
                 if (tick97point5CheckBox.Checked) {
                     g.DrawLine(p, new Point(panelWidth - rightPadding - border, (int)(baselineY - roi97point5 * yScale)), new Point(panelWidth - rightPadding + border, (int)(baselineY - roi97point5 * yScale)));
                     if ( dollarRadioButton.Checked )
-                        g.DrawString( "$" + Math.Round(roi97point5 * dollarsbuyin) + " [97.5%]", Font, Brushes.Black, (float)(panelWidth - rightPadding + 5), (float)(int) ( baselineY - 6 - roi97point5 * yScale ) );
+                        g.DrawString( "$" + Math.Round(roi97point5 * dollarsbuyin) + " [97.5%]", Font, Brushes.Black, panelWidth - rightPadding + 5, (int) ( baselineY - 6 - roi97point5 * yScale ) );
                     else if ( graphMode == SimMode.Standard )
-                        g.DrawString( Math.Round(roi97point5) + " [97.5%]", Font, Brushes.Black, (float)(panelWidth - rightPadding + 5), (float)(int) ( baselineY - 6 - roi97point5 * yScale ) );
+                        g.DrawString( Math.Round(roi97point5) + " [97.5%]", Font, Brushes.Black, panelWidth - rightPadding + 5, (int) ( baselineY - 6 - roi97point5 * yScale ) );
                     else
-                        g.DrawString( Math.Round(roi97point5 / numGames, 1) + " [97.5%]", Font, Brushes.Black, (float)(panelWidth - rightPadding + 5), (float)(int) ( baselineY - 6 - roi97point5 * yScale ) );
+                        g.DrawString( Math.Round(roi97point5 / numGames, 1) + " [97.5%]", Font, Brushes.Black, panelWidth - rightPadding + 5, (int) ( baselineY - 6 - roi97point5 * yScale ) );
                 }
                 if (tick95CheckBox.Checked) {
                     g.DrawLine(p, new Point(panelWidth - rightPadding - border, (int)(baselineY - roi95 * yScale)), new Point(panelWidth - rightPadding + border, (int)(baselineY - roi95 * yScale)));
                     if ( dollarRadioButton.Checked )
-                        g.DrawString( "$" + Math.Round(roi95 * dollarsbuyin) + " [95%]", Font, Brushes.Black, (float)(panelWidth - rightPadding + 5), (float)(int) ( baselineY - 6 - roi95 * yScale ) );
+                        g.DrawString( "$" + Math.Round(roi95 * dollarsbuyin) + " [95%]", Font, Brushes.Black, panelWidth - rightPadding + 5, (int) ( baselineY - 6 - roi95 * yScale ) );
                     else if ( graphMode == SimMode.Standard )
-                        g.DrawString( Math.Round(roi95) + " [95%]", Font, Brushes.Black, (float)(panelWidth - rightPadding + 5), (float)(int) ( baselineY - 6 - roi95 * yScale ) );
+                        g.DrawString( Math.Round(roi95) + " [95%]", Font, Brushes.Black, panelWidth - rightPadding + 5, (int) ( baselineY - 6 - roi95 * yScale ) );
                     else
-                        g.DrawString( Math.Round(roi95 / numGames, 1) + " [95%]", Font, Brushes.Black, (float)(panelWidth - rightPadding + 5), (float)(int) ( baselineY - 6 - roi95 * yScale ) );
+                        g.DrawString( Math.Round(roi95 / numGames, 1) + " [95%]", Font, Brushes.Black, panelWidth - rightPadding + 5, (int) ( baselineY - 6 - roi95 * yScale ) );
                 }
                 if (tick90CheckBox.Checked) {
                     g.DrawLine(p, new Point(panelWidth - rightPadding - border, (int)(baselineY - roi90 * yScale)), new Point(panelWidth - rightPadding + border, (int)(baselineY - roi90 * yScale)));
                     if ( dollarRadioButton.Checked )
-                        g.DrawString( "$" + Math.Round(roi90 * dollarsbuyin) + " [90%]", Font, Brushes.Black, (float)(panelWidth - rightPadding + 5), (float)(int) ( baselineY - 6 - roi90 * yScale ) );
+                        g.DrawString( "$" + Math.Round(roi90 * dollarsbuyin) + " [90%]", Font, Brushes.Black, panelWidth - rightPadding + 5, (int) ( baselineY - 6 - roi90 * yScale ) );
                     else if ( graphMode == SimMode.Standard )
-                        g.DrawString( Math.Round(roi90) + " [90%]", Font, Brushes.Black, (float)(panelWidth - rightPadding + 5), (float)(int) ( baselineY - 6 - roi90 * yScale ) );
+                        g.DrawString( Math.Round(roi90) + " [90%]", Font, Brushes.Black, panelWidth - rightPadding + 5, (int) ( baselineY - 6 - roi90 * yScale ) );
                     else
-                        g.DrawString( Math.Round(roi90 / numGames, 1) + " [90%]", Font, Brushes.Black, (float)(panelWidth - rightPadding + 5), (float)(int) ( baselineY - 6 - roi90 * yScale ) );
+                        g.DrawString( Math.Round(roi90 / numGames, 1) + " [90%]", Font, Brushes.Black, panelWidth - rightPadding + 5, (int) ( baselineY - 6 - roi90 * yScale ) );
                 }
                 if (tick80CheckBox.Checked) {
                     g.DrawLine(p, new Point(panelWidth - rightPadding - border, (int)(baselineY - roi80 * yScale)), new Point(panelWidth - rightPadding + border, (int)(baselineY - roi80 * yScale)));
                     if ( dollarRadioButton.Checked )
-                        g.DrawString( "$" + Math.Round(roi80 * dollarsbuyin) + " [80%]", Font, Brushes.Black, (float)(panelWidth - rightPadding + 5), (float)(int) ( baselineY - 6 - roi80 * yScale ) );
+                        g.DrawString( "$" + Math.Round(roi80 * dollarsbuyin) + " [80%]", Font, Brushes.Black, panelWidth - rightPadding + 5, (int) ( baselineY - 6 - roi80 * yScale ) );
                     else if ( graphMode == SimMode.Standard )
-                        g.DrawString( Math.Round(roi80) + " [80%]", Font, Brushes.Black, (float)(panelWidth - rightPadding + 5), (float)(int) ( baselineY - 6 - roi80 * yScale ) );
+                        g.DrawString( Math.Round(roi80) + " [80%]", Font, Brushes.Black, panelWidth - rightPadding + 5, (int) ( baselineY - 6 - roi80 * yScale ) );
                     else
-                        g.DrawString( Math.Round(roi80 / numGames, 1) + " [80%]", Font, Brushes.Black, (float)(panelWidth - rightPadding + 5), (float)(int) ( baselineY - 6 - roi80 * yScale ) );
+                        g.DrawString( Math.Round(roi80 / numGames, 1) + " [80%]", Font, Brushes.Black, panelWidth - rightPadding + 5, (int) ( baselineY - 6 - roi80 * yScale ) );
                 }
                 if (tick70CheckBox.Checked) {
                     g.DrawLine(p, new Point(panelWidth - rightPadding - border, (int)(baselineY - roi70 * yScale)), new Point(panelWidth - rightPadding + border, (int)(baselineY - roi70 * yScale)));
                     if ( dollarRadioButton.Checked )
-                        g.DrawString( "$" + Math.Round(roi70 * dollarsbuyin) + " [70%]", Font, Brushes.Black, (float)(panelWidth - rightPadding + 5), (float)(int) ( baselineY - 6 - roi70 * yScale ) );
+                        g.DrawString( "$" + Math.Round(roi70 * dollarsbuyin) + " [70%]", Font, Brushes.Black, panelWidth - rightPadding + 5, (int) ( baselineY - 6 - roi70 * yScale ) );
                     else if ( graphMode == SimMode.Standard )
-                        g.DrawString( Math.Round(roi70) + " [70%]", Font, Brushes.Black, (float)(panelWidth - rightPadding + 5), (float)(int) ( baselineY - 6 - roi70 * yScale ) );
+                        g.DrawString( Math.Round(roi70) + " [70%]", Font, Brushes.Black, panelWidth - rightPadding + 5, (int) ( baselineY - 6 - roi70 * yScale ) );
                     else
-                        g.DrawString( Math.Round(roi70 / numGames, 1) + " [70%]", Font, Brushes.Black, (float)(panelWidth - rightPadding + 5), (float)(int) ( baselineY - 6 - roi70 * yScale ) );
+                        g.DrawString( Math.Round(roi70 / numGames, 1) + " [70%]", Font, Brushes.Black, panelWidth - rightPadding + 5, (int) ( baselineY - 6 - roi70 * yScale ) );
                 }
                 if (tick60CheckBox.Checked) {
                     g.DrawLine(p, new Point(panelWidth - rightPadding - border, (int)(baselineY - roi60 * yScale)), new Point(panelWidth - rightPadding + border, (int)(baselineY - roi60 * yScale)));
                     if ( dollarRadioButton.Checked )
-                        g.DrawString( "$" + Math.Round(roi60 * dollarsbuyin) + " [60%]", Font, Brushes.Black, (float)(panelWidth - rightPadding + 5), (float)(int) ( baselineY - 6 - roi60 * yScale ) );
+                        g.DrawString( "$" + Math.Round(roi60 * dollarsbuyin) + " [60%]", Font, Brushes.Black, panelWidth - rightPadding + 5, (int) ( baselineY - 6 - roi60 * yScale ) );
                     else if ( graphMode == SimMode.Standard )
-                        g.DrawString( Math.Round(roi60) + " [60%]", Font, Brushes.Black, (float)(panelWidth - rightPadding + 5), (float)(int) ( baselineY - 6 - roi60 * yScale ) );
+                        g.DrawString( Math.Round(roi60) + " [60%]", Font, Brushes.Black, panelWidth - rightPadding + 5, (int) ( baselineY - 6 - roi60 * yScale ) );
                     else
-                        g.DrawString( Math.Round(roi60 / numGames, 1) + " [60%]", Font, Brushes.Black, (float)(panelWidth - rightPadding + 5), (float)(int) ( baselineY - 6 - roi60 * yScale ) );
+                        g.DrawString( Math.Round(roi60 / numGames, 1) + " [60%]", Font, Brushes.Black, panelWidth - rightPadding + 5, (int) ( baselineY - 6 - roi60 * yScale ) );
                 }
                 if (tick50CheckBox.Checked) {
                     g.DrawLine(p, new Point(panelWidth - rightPadding - border, (int)(baselineY - roi50 * yScale)), new Point(panelWidth - rightPadding + border, (int)(baselineY - roi50 * yScale)));
                     if ( dollarRadioButton.Checked )
-                        g.DrawString( "$" + Math.Round(roi50 * dollarsbuyin) + " [50%]", Font, Brushes.Black, (float)(panelWidth - rightPadding + 5), (float)(int) ( baselineY - 6 - roi50 * yScale ) );
+                        g.DrawString( "$" + Math.Round(roi50 * dollarsbuyin) + " [50%]", Font, Brushes.Black, panelWidth - rightPadding + 5, (int) ( baselineY - 6 - roi50 * yScale ) );
                     else if ( graphMode == SimMode.Standard )
-                        g.DrawString( Math.Round(roi50) + " [50%]", Font, Brushes.Black, (float)(panelWidth - rightPadding + 5), (float)(int) ( baselineY - 6 - roi50 * yScale ) );
+                        g.DrawString( Math.Round(roi50) + " [50%]", Font, Brushes.Black, panelWidth - rightPadding + 5, (int) ( baselineY - 6 - roi50 * yScale ) );
                     else
-                        g.DrawString( Math.Round(roi50 / numGames, 1) + " [50%]", Font, Brushes.Black, (float)(panelWidth - rightPadding + 5), (float)(int) ( baselineY - 6 - roi50 * yScale ) );
+                        g.DrawString( Math.Round(roi50 / numGames, 1) + " [50%]", Font, Brushes.Black, panelWidth - rightPadding + 5, (int) ( baselineY - 6 - roi50 * yScale ) );
                 }
                 if (tick40CheckBox.Checked) {
                     g.DrawLine(p, new Point(panelWidth - rightPadding - border, (int)(baselineY - roi40 * yScale)), new Point(panelWidth - rightPadding + border, (int)(baselineY - roi40 * yScale)));
                     if ( dollarRadioButton.Checked )
-                        g.DrawString( "$" + Math.Round(roi40 * dollarsbuyin) + " [40%]", Font, Brushes.Black, (float)(panelWidth - rightPadding + 5), (float)(int) ( baselineY - 6 - roi40 * yScale ) );
+                        g.DrawString( "$" + Math.Round(roi40 * dollarsbuyin) + " [40%]", Font, Brushes.Black, panelWidth - rightPadding + 5, (int) ( baselineY - 6 - roi40 * yScale ) );
                     else if ( graphMode == SimMode.Standard )
-                        g.DrawString( Math.Round(roi40) + " [40%]", Font, Brushes.Black, (float)(panelWidth - rightPadding + 5), (float)(int) ( baselineY - 6 - roi40 * yScale ) );
+                        g.DrawString( Math.Round(roi40) + " [40%]", Font, Brushes.Black, panelWidth - rightPadding + 5, (int) ( baselineY - 6 - roi40 * yScale ) );
                     else
-                        g.DrawString( Math.Round(roi40 / numGames, 1) + " [40%]", Font, Brushes.Black, (float)(panelWidth - rightPadding + 5), (float)(int) ( baselineY - 6 - roi40 * yScale ) );
+                        g.DrawString( Math.Round(roi40 / numGames, 1) + " [40%]", Font, Brushes.Black, panelWidth - rightPadding + 5, (int) ( baselineY - 6 - roi40 * yScale ) );
                 }
                 if (tick30CheckBox.Checked) {
                     g.DrawLine(p, new Point(panelWidth - rightPadding - border, (int)(baselineY - roi30 * yScale)), new Point(panelWidth - rightPadding + border, (int)(baselineY - roi30 * yScale)));
                     if ( dollarRadioButton.Checked )
-                        g.DrawString( "$" + Math.Round(roi30 * dollarsbuyin) + " [30%]", Font, Brushes.Black, (float)(panelWidth - rightPadding + 5), (float)(int) ( baselineY - 6 - roi30 * yScale ) );
+                        g.DrawString( "$" + Math.Round(roi30 * dollarsbuyin) + " [30%]", Font, Brushes.Black, panelWidth - rightPadding + 5, (int) ( baselineY - 6 - roi30 * yScale ) );
                     else if ( graphMode == SimMode.Standard )
-                        g.DrawString( Math.Round(roi30) + " [30%]", Font, Brushes.Black, (float)(panelWidth - rightPadding + 5), (float)(int) ( baselineY - 6 - roi30 * yScale ) );
+                        g.DrawString( Math.Round(roi30) + " [30%]", Font, Brushes.Black, panelWidth - rightPadding + 5, (int) ( baselineY - 6 - roi30 * yScale ) );
                     else
-                        g.DrawString( Math.Round(roi30 / numGames, 1) + " [30%]", Font, Brushes.Black, (float)(panelWidth - rightPadding + 5), (float)(int) ( baselineY - 6 - roi30 * yScale ) );
+                        g.DrawString( Math.Round(roi30 / numGames, 1) + " [30%]", Font, Brushes.Black, panelWidth - rightPadding + 5, (int) ( baselineY - 6 - roi30 * yScale ) );
                 }
                 if (tick20CheckBox.Checked) {
                     g.DrawLine(p, new Point(panelWidth - rightPadding - border, (int)(baselineY - roi20 * yScale)), new Point(panelWidth - rightPadding + border, (int)(baselineY - roi20 * yScale)));
                     if ( dollarRadioButton.Checked )
-                        g.DrawString( "$" + Math.Round(roi20 * dollarsbuyin) + " [20%]", Font, Brushes.Black, (float)(panelWidth - rightPadding + 5), (float)(int) ( baselineY - 6 - roi20 * yScale ) );
+                        g.DrawString( "$" + Math.Round(roi20 * dollarsbuyin) + " [20%]", Font, Brushes.Black, panelWidth - rightPadding + 5, (int) ( baselineY - 6 - roi20 * yScale ) );
                     else if ( graphMode == SimMode.Standard )
-                        g.DrawString( Math.Round(roi20) + " [20%]", Font, Brushes.Black, (float)(panelWidth - rightPadding + 5), (float)(int) ( baselineY - 6 - roi20 * yScale ) );
+                        g.DrawString( Math.Round(roi20) + " [20%]", Font, Brushes.Black, panelWidth - rightPadding + 5, (int) ( baselineY - 6 - roi20 * yScale ) );
                     else
-                        g.DrawString( Math.Round(roi20 / numGames, 1) + " [20%]", Font, Brushes.Black, (float)(panelWidth - rightPadding + 5), (float)(int) ( baselineY - 6 - roi20 * yScale ) );
+                        g.DrawString( Math.Round(roi20 / numGames, 1) + " [20%]", Font, Brushes.Black, panelWidth - rightPadding + 5, (int) ( baselineY - 6 - roi20 * yScale ) );
                 }
                 if (tick10CheckBox.Checked) {
                     g.DrawLine(p, new Point(panelWidth - rightPadding - border, (int)(baselineY - roi10 * yScale)), new Point(panelWidth - rightPadding + border, (int)(baselineY - roi10 * yScale)));
                     if ( dollarRadioButton.Checked )
-                        g.DrawString( "$" + Math.Round(roi10 * dollarsbuyin) + " [10%]", Font, Brushes.Black, (float)(panelWidth - rightPadding + 5), (float)(int) ( baselineY - 6 - roi10 * yScale ) );
+                        g.DrawString( "$" + Math.Round(roi10 * dollarsbuyin) + " [10%]", Font, Brushes.Black, panelWidth - rightPadding + 5, (int) ( baselineY - 6 - roi10 * yScale ) );
                     else if ( graphMode == SimMode.Standard )
-                        g.DrawString( Math.Round(roi10) + " [10%]", Font, Brushes.Black, (float)(panelWidth - rightPadding + 5), (float)(int) ( baselineY - 6 - roi10 * yScale ) );
+                        g.DrawString( Math.Round(roi10) + " [10%]", Font, Brushes.Black, panelWidth - rightPadding + 5, (int) ( baselineY - 6 - roi10 * yScale ) );
                     else
-                        g.DrawString( Math.Round(roi10 / numGames, 1) + " [10%]", Font, Brushes.Black, (float)(panelWidth - rightPadding + 5), (float)(int) ( baselineY - 6 - roi10 * yScale ) );
+                        g.DrawString( Math.Round(roi10 / numGames, 1) + " [10%]", Font, Brushes.Black, panelWidth - rightPadding + 5, (int) ( baselineY - 6 - roi10 * yScale ) );
                 }
                 if (tick5CheckBox.Checked) {
                     g.DrawLine(p, new Point(panelWidth - rightPadding - border, (int)(baselineY - roi5 * yScale)), new Point(panelWidth - rightPadding + border, (int)(baselineY - roi5 * yScale)));
                     if ( dollarRadioButton.Checked )
-                        g.DrawString( "$" + Math.Round(roi5 * dollarsbuyin) + " [5%]", Font, Brushes.Black, (float)(panelWidth - rightPadding + 5), (float)(int) ( baselineY - 6 - roi5 * yScale ) );
+                        g.DrawString( "$" + Math.Round(roi5 * dollarsbuyin) + " [5%]", Font, Brushes.Black, panelWidth - rightPadding + 5, (int) ( baselineY - 6 - roi5 * yScale ) );
                     else if ( graphMode == SimMode.Standard )
-                        g.DrawString( Math.Round(roi5) + " [5%]", Font, Brushes.Black, (float)(panelWidth - rightPadding + 5), (float)(int) ( baselineY - 6 - roi5 * yScale ) );
+                        g.DrawString( Math.Round(roi5) + " [5%]", Font, Brushes.Black, panelWidth - rightPadding + 5, (int) ( baselineY - 6 - roi5 * yScale ) );
                     else
-                        g.DrawString( Math.Round(roi5 / numGames, 1) + " [5%]", Font, Brushes.Black, (float)(panelWidth - rightPadding + 5), (float)(int) ( baselineY - 6 - roi5 * yScale ) );
+                        g.DrawString( Math.Round(roi5 / numGames, 1) + " [5%]", Font, Brushes.Black, panelWidth - rightPadding + 5, (int) ( baselineY - 6 - roi5 * yScale ) );
                 }
                 if (tick2point5CheckBox.Checked) {
                     g.DrawLine(p, new Point(panelWidth - rightPadding - border, (int)(baselineY - roi2point5 * yScale)), new Point(panelWidth - rightPadding + border, (int)(baselineY - roi2point5 * yScale)));
                     if ( dollarRadioButton.Checked )
-                        g.DrawString( "$" + Math.Round(roi2point5 * dollarsbuyin) + " [2.5%]", Font, Brushes.Black, (float)(panelWidth - rightPadding + 5), (float)(int) ( baselineY - 6 - roi2point5 * yScale ) );
+                        g.DrawString( "$" + Math.Round(roi2point5 * dollarsbuyin) + " [2.5%]", Font, Brushes.Black, panelWidth - rightPadding + 5, (int) ( baselineY - 6 - roi2point5 * yScale ) );
                     else if ( graphMode == SimMode.Standard )
-                        g.DrawString( Math.Round(roi2point5) + " [2.5%]", Font, Brushes.Black, (float)(panelWidth - rightPadding + 5), (float)(int) ( baselineY - 6 - roi2point5 * yScale ) );
+                        g.DrawString( Math.Round(roi2point5) + " [2.5%]", Font, Brushes.Black, panelWidth - rightPadding + 5, (int) ( baselineY - 6 - roi2point5 * yScale ) );
                     else
-                        g.DrawString( Math.Round(roi2point5 / numGames, 1) + " [2.5%]", Font, Brushes.Black, (float)(panelWidth - rightPadding + 5), (float)(int) ( baselineY - 6 - roi2point5 * yScale ) );
+                        g.DrawString( Math.Round(roi2point5 / numGames, 1) + " [2.5%]", Font, Brushes.Black, panelWidth - rightPadding + 5, (int) ( baselineY - 6 - roi2point5 * yScale ) );
                 }
                 if (tick1CheckBox.Checked) {
                     g.DrawLine(p, new Point(panelWidth - rightPadding - border, (int)(baselineY - roi1 * yScale)), new Point(panelWidth - rightPadding + border, (int)(baselineY - roi1 * yScale)));
                     if ( dollarRadioButton.Checked )
-                        g.DrawString( "$" + Math.Round(roi1 * dollarsbuyin) + " [1%]", Font, Brushes.Black, (float)(panelWidth - rightPadding + 5), (float)(int) ( baselineY - 6 - roi1 * yScale ) );
+                        g.DrawString( "$" + Math.Round(roi1 * dollarsbuyin) + " [1%]", Font, Brushes.Black, panelWidth - rightPadding + 5, (int) ( baselineY - 6 - roi1 * yScale ) );
                     else if ( graphMode == SimMode.Standard )
-                        g.DrawString( Math.Round(roi1) + " [1%]", Font, Brushes.Black, (float)(panelWidth - rightPadding + 5), (float)(int) ( baselineY - 6 - roi1 * yScale ) );
+                        g.DrawString( Math.Round(roi1) + " [1%]", Font, Brushes.Black, panelWidth - rightPadding + 5, (int) ( baselineY - 6 - roi1 * yScale ) );
                     else
-                        g.DrawString( Math.Round(roi1 / numGames, 1) + " [1%]", Font, Brushes.Black, (float)(panelWidth - rightPadding + 5), (float)(int) ( baselineY - 6 - roi1 * yScale ) );
+                        g.DrawString( Math.Round(roi1 / numGames, 1) + " [1%]", Font, Brushes.Black, panelWidth - rightPadding + 5, (int) ( baselineY - 6 - roi1 * yScale ) );
                 }
 
                 // Caps at the top and bottom edges of the plot, where the max and min values sit.
@@ -328,11 +328,11 @@ namespace LanvoTo
                 // unlabelled. The max label has no 6 px lift, so it hangs below the top edge
                 // instead of going above it.
                 if ( dollarRadioButton.Checked ) {
-                    g.DrawString( "$" + Math.Round(overallMaxWon * dollarsbuyin), Font, Brushes.Black, (float)(panelWidth - rightPadding + 5), (float)(int) ( baselineY - overallMaxWon * yScale ) );
-                    g.DrawString( "$" + Math.Round(overallMinWon * dollarsbuyin), Font, Brushes.Black, (float)(panelWidth - rightPadding + 5), (float)(int) ( baselineY - 6 - overallMinWon * yScale ) );
+                    g.DrawString( "$" + Math.Round(overallMaxWon * dollarsbuyin), Font, Brushes.Black, panelWidth - rightPadding + 5, (int) ( baselineY - overallMaxWon * yScale ) );
+                    g.DrawString( "$" + Math.Round(overallMinWon * dollarsbuyin), Font, Brushes.Black, panelWidth - rightPadding + 5, (int) ( baselineY - 6 - overallMinWon * yScale ) );
                 } else if ( graphMode == SimMode.Standard ) {
-                    g.DrawString(Math.Round(overallMaxWon).ToString(), Font, Brushes.Black, (float)(panelWidth - rightPadding + 5), (float)(int) ( baselineY - overallMaxWon * yScale ) );
-                    g.DrawString(Math.Round(overallMinWon).ToString(), Font, Brushes.Black, (float)(panelWidth - rightPadding + 5), (float)(int) ( baselineY - 6 - overallMinWon * yScale ) );
+                    g.DrawString(Math.Round(overallMaxWon).ToString(), Font, Brushes.Black, panelWidth - rightPadding + 5, (int) ( baselineY - overallMaxWon * yScale ) );
+                    g.DrawString(Math.Round(overallMinWon).ToString(), Font, Brushes.Black, panelWidth - rightPadding + 5, (int) ( baselineY - 6 - overallMinWon * yScale ) );
                 }
 
                 //If rakeback is being traced we now draw that line too:
@@ -348,9 +348,9 @@ namespace LanvoTo
                     g.DrawLine(p, new Point(sidePadding, baselineY), new Point(panelWidth - rightPadding, (int)(baselineY - totalRakeback * yScale)));
                     p.Width = 2f;
                     if ( dollarRadioButton.Checked )
-                        g.DrawString("$" + Math.Round(totalRakeback * dollarsbuyin) + " [" + rakeback + "% rakeback]", Font, Brushes.Black, (float)(sidePadding + 550), (float)(theHeight - 15));
+                        g.DrawString("$" + Math.Round(totalRakeback * dollarsbuyin) + " [" + rakeback + "% rakeback]", Font, Brushes.Black, sidePadding + 550, theHeight - 15);
                     else
-                        g.DrawString(Math.Round(totalRakeback) + " [" + rakeback + "% rakeback]", Font, Brushes.Black, (float)(sidePadding + 600), (float)(theHeight - 15));
+                        g.DrawString(Math.Round(totalRakeback) + " [" + rakeback + "% rakeback]", Font, Brushes.Black, sidePadding + 600, theHeight - 15);
                     p.Color = Color.Blue;
                     g.DrawLine(p, new Point(sidePadding, baselineY), new Point(panelWidth - rightPadding, (int)(baselineY - totalRakeback * yScale)));
                     p.Width = 3f;
@@ -369,11 +369,11 @@ namespace LanvoTo
                     g.DrawLine(p, new Point(sidePadding + 20, theHeight - 10), new Point(sidePadding + 40, theHeight - 10));
                     p.Width = 2f;
                     if ( dollarRadioButton.Checked )
-                        g.DrawString("$" + Math.Round(EV * dollarsbuyin) + " [EV +  rakeback/bonus/award]", Font, Brushes.Black, (float)(sidePadding + 45), (float)(theHeight - 15));
+                        g.DrawString("$" + Math.Round(EV * dollarsbuyin) + " [EV +  rakeback/bonus/award]", Font, Brushes.Black, sidePadding + 45, theHeight - 15);
                     else if ( graphMode == SimMode.Standard )
-                        g.DrawString(Math.Round(EV) + " [EV + rakeback/bonus/award]", Font, Brushes.Black, (float)(sidePadding + 45), (float)(theHeight - 15));
+                        g.DrawString(Math.Round(EV) + " [EV + rakeback/bonus/award]", Font, Brushes.Black, sidePadding + 45, theHeight - 15);
                     else
-                        g.DrawString(Math.Round(ChipsCPG) + " [EV chips per game]", Font, Brushes.Black, (float)(sidePadding + 45), (float)(theHeight - 15));
+                        g.DrawString(Math.Round(ChipsCPG) + " [EV chips per game]", Font, Brushes.Black, sidePadding + 45, theHeight - 15);
                     p.Color = Color.Red;
                     if ( graphMode == SimMode.Standard )
                         g.DrawLine(p, new Point(sidePadding, baselineY), new Point(panelWidth - rightPadding, (int)(baselineY - EV * yScale)));
@@ -401,7 +401,7 @@ namespace LanvoTo
                 // border.
                 while (gi < numGames) {
                     g.DrawLine(p, new Point((int)(sidePadding + gi * xScale), theHeight - topPadding + border), new Point((int)(sidePadding + gi * xScale), theHeight - topPadding - border));
-                    g.DrawString(gi.ToString(), Font, Brushes.Black, (float)(int)(sidePadding - 10 + gi * xScale), (float)(theHeight - topPadding + border + 3));
+                    g.DrawString(gi.ToString(), Font, Brushes.Black, (int)(sidePadding - 10 + gi * xScale), theHeight - topPadding + border + 3);
                     gi += hashInterval;
                 }
 
@@ -501,9 +501,9 @@ namespace LanvoTo
                         // At level 0.5 both bounds are the median, so a single percentage is shown
                         // instead of a range.
                         if (0.5 == traceLevel1)
-                            g.DrawString((100.0 * traceLevel1).ToString() + "%", Font, Brushes.Black, (float)(sidePadding + 280), (float)(theHeight - 15));
+                            g.DrawString((100.0 * traceLevel1).ToString() + "%", Font, Brushes.Black, sidePadding + 280, theHeight - 15);
                         else
-                            g.DrawString((100.0 * traceLevel1c).ToString() + "% to " + (100.0 * traceLevel1).ToString() + "%", Font, Brushes.Black, (float)(sidePadding + 280), (float)(theHeight - 15));
+                            g.DrawString((100.0 * traceLevel1c).ToString() + "% to " + (100.0 * traceLevel1).ToString() + "%", Font, Brushes.Black, sidePadding + 280, theHeight - 15);
                         p.Width = 4f;
                         p.Color = Color.Black;
                         g.DrawLine(p, new Point(sidePadding + 255, theHeight - 10), new Point(sidePadding + 275, theHeight - 10));
@@ -517,7 +517,7 @@ namespace LanvoTo
                         g.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
                         g.DrawPath(p, u2);
                         p.Width = 2f;
-                        g.DrawString((100.0 * traceLevel2c).ToString() + "% to " + (100.0 * traceLevel2).ToString() + "%", Font, Brushes.Black, (float)(sidePadding + 385), (float)(theHeight - 15));
+                        g.DrawString((100.0 * traceLevel2c).ToString() + "% to " + (100.0 * traceLevel2).ToString() + "%", Font, Brushes.Black, sidePadding + 385, theHeight - 15);
                         p.Width = 4f;
                         p.Color = Color.Black;
                         g.DrawLine(p, new Point(sidePadding + 360, theHeight - 10), new Point(sidePadding + 380, theHeight - 10));
@@ -531,7 +531,7 @@ namespace LanvoTo
                         g.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
                         g.DrawPath(p, u3);
                         p.Width = 2f;
-                        g.DrawString((100.0 * traceLevel3c).ToString() + "% to " + (100.0 * traceLevel3).ToString() + "%", Font, Brushes.Black, (float)(sidePadding + 490), (float)(theHeight - 15));
+                        g.DrawString((100.0 * traceLevel3c).ToString() + "% to " + (100.0 * traceLevel3).ToString() + "%", Font, Brushes.Black, sidePadding + 490, theHeight - 15);
                         p.Width = 4f;
                         p.Color = Color.Black;
                         g.DrawLine(p, new Point(sidePadding + 465, theHeight - 10), new Point(sidePadding + 485, theHeight - 10));

@@ -720,10 +720,10 @@ namespace LanvoTo
             decimal numThreads = numericUpDownThreads.Value;
             // Writing Value back raises this handler again. The second pass finds the value in
             // range, so it stops there.
-            if ((decimal)maxAllowed < numThreads)
+            if (maxAllowed < numThreads)
             {
                 numThreads = maxAllowed;
-                numericUpDownThreads.Value = (decimal)maxAllowed;
+                numericUpDownThreads.Value = maxAllowed;
             }
             else if (Decimal.One > numThreads)
             {

@@ -535,7 +535,7 @@ namespace LanvoTo
             totalRakeback = rake * rakeback * numIntervals * rakebackInterval;
             // If numGames is zero this is a floating division by zero, which gives NaN or infinity
             // instead of throwing.
-            rakebackPerGame = totalRakeback / (int)numGames;
+            rakebackPerGame = totalRakeback / numGames;
             rakebackPerInterval = rakebackPerGame * rakebackInterval;
 
             double bonus = 0;
@@ -552,7 +552,7 @@ namespace LanvoTo
             // Each whole bonus interval pays the bonus once, as a flat amount. Unlike rakeback, it
             // is not scaled by the rake.
             totalBonus = bonus * numBonusIntervals;
-            bonusPerGame = totalBonus / (int)numGames;
+            bonusPerGame = totalBonus / numGames;
             bonusPerInterval = bonusPerGame * bonusInterval;
 
             //find total expected payout and roi

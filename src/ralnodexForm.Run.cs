@@ -295,8 +295,8 @@ namespace LanvoTo
                     finishedSimCount = completed[0];
                     
                 // Progress is the completed share of numSims, scaled to 0..100 for the bar.
-                toolStripProgressBar1.Value = (int)Math.Round((Double)finishedSimCount / (Double)numSims * 100);
-                toolStripStatusLabel1.Text = Math.Round((Double)finishedSimCount / (Double)numSims * 100) + "%";
+                toolStripProgressBar1.Value = (int)Math.Round((Double)finishedSimCount / numSims * 100);
+                toolStripStatusLabel1.Text = Math.Round((Double)finishedSimCount / numSims * 100) + "%";
                 Application.DoEvents();
             }
                 // The status bar is cleared once every simulation has been counted.
@@ -335,7 +335,7 @@ namespace LanvoTo
                     {
                         // One point per game for every bankroll series, as a fraction of all
                         // simulations.
-                        chartBusts.Series[b].Points.AddY((double)bustCounts[b, g]/(double)numSims);
+                        chartBusts.Series[b].Points.AddY((double)bustCounts[b, g]/numSims);
                     }
                 }
             }

@@ -121,8 +121,8 @@ namespace LanvoTo
             double randNum = 0;
             // Sims are split across threads by rounding. With numSims=10 and numCPU=4, ids 0..3
             // get 0-2, 3-4, 5-7 and 8-9, so the ranges touch without gaps or overlap.
-            int startSimNum = (int)Math.Ceiling((double)id * (double)numSims / (double)numCPU);
-            int endSimNum = (int)Math.Ceiling(((double)id + 1) * (double)numSims / (double)numCPU - 1);
+            int startSimNum = (int)Math.Ceiling((double)id * numSims / numCPU);
+            int endSimNum = (int)Math.Ceiling(((double)id + 1) * numSims / numCPU - 1);
 
             // With more threads than sims, the split would give some ids empty or bad ranges, so
             // thread 0 runs every sim and the others return.
